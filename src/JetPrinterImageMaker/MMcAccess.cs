@@ -1,0 +1,822 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.Runtime.Serialization;
+using Microsoft.Win32.SafeHandles;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
+
+namespace JetPrinterImageMaker
+{
+    /// <summary>
+    /// Receives a percentage from 0 to 100; reads, writes and verification all finish by reporting
+    /// 100.
+    /// </summary>
+    public delegate void ProgressChangedDlg(int progress);
+
+    /// <summary>
+    /// Covers the kernel32 CreateFile import used to open the card as a raw volume.
+    /// </summary>
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public class MMCAccess
+    {
+        /// <summary>
+        /// Only these 16 characters are compared against the start of sector 0; the rest of that
+        /// sector is written as zeros.
+        /// </summary>
+        const string coder = "OMEGA JETPRINTER";
+        /// <summary>
+        /// Raw volume handles can only be read or written in whole sectors, so every buffer passed
+        /// to fs is a multiple of this size.
+        /// </summary>
+        const int blockSize = 512;
+        FileStream fs;
+        SafeFileHandle handle;
+        string driveLetter;
+        List<fileParametersStruct> fileParametes;
+        fileParametersStruct[] fileParamTempArr;
+        int noFiles;
+
+#region Event
+
+        private ProgressChangedDlg d;
+
+        /// <summary>
+        /// Adds and removes handlers with a compare-and-swap loop, so two threads subscribing at
+        /// once cannot lose each other's handler.
+        /// </summary>
+        public event ProgressChangedDlg ProgressChanged
+        {
+            add
+            {
+                ProgressChangedDlg d1 = d;
+                ProgressChangedDlg d2;
+                do
+                {
+                    d2 = d1;
+                    ProgressChangedDlg d3 = (ProgressChangedDlg)System.Delegate.Combine(d2, value);
+                    // The loop repeats whenever another thread changed d between the read and the
+                    // swap.
+                    d1 = System.Threading.Interlocked.CompareExchange(ref d, d3, d2);
+                }
+                while ((object)d1 != (object)d2);
+            }
+            remove
+            {
+                ProgressChangedDlg d1 = d;
+                ProgressChangedDlg d2;
+                do
+                {
+                    d2 = d1;
+                    ProgressChangedDlg d3 = (ProgressChangedDlg)System.Delegate.Remove(d2, value);
+                    d1 = System.Threading.Interlocked.CompareExchange(ref d, d3, d2);
+                }
+                while ((object)d1 != (object)d2);
+            }
+        }
+#endregion
+        [DllImport("kernel32.dll", CharSet = CharSet.Auto, SetLastError = true)]
+        static public extern SafeFileHandle CreateFile(string lpFileName,
+                                                   [MarshalAs(UnmanagedType.U4)] FileAccess dwDesiredAccess,
+                                                   [MarshalAs(UnmanagedType.U4)] FileShare dwShareMode,
+                                                   IntPtr lpSecurityAttributes,
+                                                   [MarshalAs(UnmanagedType.U4)] FileMode dwCreationDisposition,
+                                                   [MarshalAs(UnmanagedType.U4)] FileAttributes dwFlagsAndAttributes,
+                                                   IntPtr hTemplateFile);
+
+        private void sendError()
+        {
+            throw new Exception("No Usable MMC Card");
+        }
+
+
+        private void mmcIsEmpty()
+        {
+            throw new Exception("Empty MMC Card");
+        }
+//Read Data from MMC
+        public void ReadDataFromMMc()
+        {
+            // Opens the raw volume path for the drive letter. Sharing ReadWrite lets the open
+            // succeed while Windows itself still has the volume mounted.
+            handle = CreateFile("\\\\.\\" + driveLetter + ":", FileAccess.Read, FileShare.ReadWrite, IntPtr.Zero, FileMode.Open, FileAttributes.Normal, IntPtr.Zero);
+
+            // d is invoked without a null check, so a handler must already be subscribed to
+            // ProgressChanged before this is called.
+            if (!handle.IsInvalid)
+            {
+                try
+                {
+                    fs = new FileStream(handle, FileAccess.Read);
+                    byte[] b = new byte[blockSize];
+                    fs.Seek(0, SeekOrigin.Begin);
+                    fs.Read(b, 0, b.Length);
+                    d.Invoke(2);
+                    for ( int i = 0; i < coder.Length; i++)
+                    {
+                        // If the signature does not match, the method returns with no exception
+                        // and fileParametes stays as it was.
+                        if (coder[i] != b[i])
+                        {
+                            fs.Close();
+                            fs.Dispose();
+                            handle.Close();
+                            handle.Dispose();
+                            d.Invoke(100);
+                            return;
+                        }
+                    }
+                    //First sector Readed
+                    b = new byte[blockSize * 2];
+                    // Reads sectors 1 and 2 as one 1024-byte table, which continues right after
+                    // the signature sector.
+                    fs.Read(b, 0, b.Length);
+                    // Bytes 0 and 1 of the table must be 254 and 1; otherwise the card is treated
+                    // as having no jobs.
+                    if (b[0] != (byte)254 || b[1] != 1)
+                    {
+                        fs.Close();
+                        fs.Dispose();
+                        handle.Close();
+                        handle.Dispose();
+                        d.Invoke(100);
+                        return;
+                    }
+                    d.Invoke(4);
+                    int ii = 5;
+                    // The file count is stored big-endian in bytes 2 and 3.
+                    noFiles = b[3] | b[2] << 8;
+                    if (noFiles == 0)
+                    {
+                        fs.Close();
+                        fs.Dispose();
+                        handle.Close();
+                        handle.Dispose();
+                        d.Invoke(100);
+                        return;
+                    }
+                    int BSize = 14;
+                    // Each entry takes 14 bytes from offset 4: a 2-byte first sector, a 10-byte
+                    // name and a 2-byte sector count. At most (1024-4)/14 = 72 entries fit.
+                    if (noFiles > (b.Length - 4) / BSize)
+                    {
+                        throw new Exception("Error while Reading");
+                    }
+                    // Each file reports progress twice. For example, 5 files give (int)(95/5/2) =
+                    // 9, so progress goes from 5 up to 95 in steps of 9.
+                    int progUnit = (int)(95.0 / noFiles / 2);
+                    fileParametes = new List<fileParametersStruct>();
+                    fileParamTempArr = new fileParametersStruct[noFiles];
+                    int noOfSector = 0;
+                    for (int i = 0; i < noFiles; i++)
+                    {
+                        fileParamTempArr[i] = new fileParametersStruct();
+                        fileParamTempArr[i].fileFirstSector = b[BSize * i + 5] | b[BSize * i + 4] << 8;
+                        string s = string.Empty;
+                        for (int j = 0; j < 10; j++)
+                        {
+                            // Each byte maps straight to a char, so names are read as single-byte
+                            // characters, padding spaces included.
+                            s += string.Format("{0}", (char)b[(BSize * i) + 6 + j]);
+                        }
+                        fileParamTempArr[i].fileName = s;
+                        fileParamTempArr[i].fileNoSectors = b[BSize * i + 17] | b[BSize * i + 16] << 8;
+                        // A file needs at least its settings sector, so a count of 0 would make
+                        // the image buffer size negative.
+                        if (fileParamTempArr[i].fileNoSectors < 1)
+                        {
+                            throw new Exception("Error while Reading");
+                        }
+                        noOfSector += fileParamTempArr[i].fileNoSectors;
+                    }
+                    d.Invoke(6);
+                    // Files are read one after another in table order; the stored first-sector
+                    // values are not used for seeking.
+                    for (int i = 0; i < noFiles; i++)
+                    {
+                        fileParametersStruct fileParam = new fileParametersStruct();
+                        fileParam.fileName = fileParamTempArr[i].fileName;
+                        fileParam.fileFirstSector = fileParamTempArr[i].fileFirstSector;
+                        fileParam.fileNoSectors = fileParamTempArr[i].fileNoSectors;
+
+                        b = new byte[blockSize];
+                        fs.Read(b, 0, b.Length);
+                        int j = 0;
+                        fileParam.ProdDateIsPrinted = ((b[j] == 1) ? true : false);
+                        fileParam.ProdDateFormat = b[j + 1];
+                        fileParam.ProdDateFont = b[j + 2];
+                        fileParam.ProdDateFontSize = b[j + 3];
+                        // X values are 16-bit big-endian; Y values are a single byte.
+                        fileParam.ProdDateX = b[j + 5] | b[j + 4] << 8;
+                        fileParam.ProdDateY = b[j + 6];
+                        j += 7;
+                        fileParam.ExpDateIsPrinted = ((b[j] == 1) ? true : false);
+                        fileParam.ExpDateFormat = b[j + 1];
+                        fileParam.ExpDateFont = b[j + 2];
+                        fileParam.ExpDateFontSize = b[j + 3];
+                        fileParam.ExpDateX = b[j + 5] | b[j + 4] << 8;
+                        fileParam.ExpDateY = b[j + 6];
+                        j += 7;
+                        fileParam.ShiftIsPrinted = ((b[j] == 1) ? true : false);
+                        fileParam.ShiftFont = b[j + 1];
+                        fileParam.ShiftFontSize = b[j + 2];
+                        fileParam.ShiftX = b[j + 4] | b[j + 3] << 8;
+                        fileParam.ShiftY = b[j + 5];
+                        j += 6;
+                        fileParam.SerialIsPrinted = ((b[j] == 1) ? true : false);
+                        fileParam.SerialFont = b[j + 1];
+                        fileParam.SerialFontSize = b[j + 2];
+                        fileParam.SerialX = b[j + 4] | b[j + 3] << 8;
+                        fileParam.SerialY = b[j + 5];
+                        fileParam.SerialNoDigit = b[j + 6];
+                        j += 7;
+                        fileParam.ImageWidth = b[j + 1] | b[j] << 8;
+                        j += 2;
+                        fileParam.PriceIsPrinted = ((b[j] == 1) ? true : false);
+                        fileParam.PriceFont = b[j + 1];
+                        fileParam.PriceFontSize = b[j + 2];
+                        fileParam.PriceX = b[j + 4] | b[j + 3] << 8;
+                        fileParam.PriceY = b[j + 5];
+                        fileParam.PriceNoDigit = b[j + 6];
+                        j += 7;
+                        fileParam.HasTumbule = ((b[j] == 1) ? true : false);
+                        ii += progUnit; d.Invoke(ii);
+                        //Second Stage
+                        b = new byte[blockSize * (fileParam.fileNoSectors - 1)];
+                        fs.Read(b, 0, b.Length);
+                        fileParam.Image = (byte[])b.Clone();
+                        ii += progUnit; d.Invoke(ii);
+                        fileParametes.Add(fileParam);
+                    }
+                    //Delete Same Files
+                    string[] s2 = Directory.GetFiles(Path.GetTempPath() + "\\", "omg*.tmp", SearchOption.TopDirectoryOnly);
+                    foreach(string s1 in s2)
+                    {
+                        File.Delete(s1);
+                    }
+
+                    // The extra blobs come after all the images, in file order, and only for files
+                    // whose HasTumbule flag is set.
+                    for (int i = 0; i < noFiles; i++)
+                    {
+
+                        if (fileParametes[i].HasTumbule)
+                        {
+                            string temppath = Path.GetTempPath() + "\\omg" + i.ToString() + ".tmp";
+                            Stream s = File.OpenWrite(temppath);
+                            b = new byte[blockSize];
+                            fs.Read(b, 0, b.Length);
+                            // The blob's first sector holds its byte length as a little-endian
+                            // Int64 in bytes 0 to 7.
+                            long length = BitConverter.ToInt64(b, 0);
+                            if (length > 0)
+                            {
+                                for (long j = 0; j < length / blockSize; j++)
+                                {
+                                    fs.Read(b, 0, b.Length);
+                                    s.Write(b, 0, blockSize);
+                                }
+                                // A final partial sector is still read whole, but only length %
+                                // 512 bytes of it are kept. For example, 1300 bytes are read as
+                                // two full sectors plus 276 bytes.
+                                if ((length % 512) != 0)
+                                {
+                                    fs.Read(b, 0, b.Length);
+                                    s.Write(b, 0, (int)(length % 512));
+                                }
+                                s.Close();
+                                s.Dispose();
+                            }
+                            else
+                            {
+                                s.Close();
+                                s.Dispose();
+                                // A zero length leaves no temp file, so the next write will clear
+                                // HasTumbule for that index.
+                                File.Delete(temppath);
+                            }
+                        }
+                    }
+                    fs.Close();
+                    fs.Dispose();
+                    handle.Close();
+                    handle.Dispose();
+                }
+                catch
+                {
+                    // Once at least one job has been parsed, an error partway through is swallowed
+                    // and the jobs already read are kept.
+                    if (fileParametes == null)
+                    {
+                        throw new Exception("Error while Reading");
+                    }
+                    if (fileParametes.Count == 0)
+                    {
+                        throw new Exception("Error while Reading");
+                    }
+                }
+                finally
+                {
+                    // This also runs after the early returns above, so those paths close the
+                    // streams twice and report 100 twice.
+                    d.Invoke(100);
+                    fs.Close();
+                    fs.Dispose();
+                    handle.Close();
+                    handle.Dispose();
+                }
+            }
+            else
+            {
+                sendError();
+            }
+        }
+        string tempFileName;
+//Verify Data on MMC
+        public bool VerifyData()
+        {
+           double prog=0;
+           Stream s = File.OpenRead(tempFileName);
+            // Only whole sectors are compared. Every write to the copy is a full sector, so
+            // nothing is left over.
+            long length=s.Length/512;
+            d.Invoke(0);
+            handle = CreateFile("\\\\.\\" + driveLetter + ":", FileAccess.Read, FileShare.ReadWrite, IntPtr.Zero, FileMode.Open, FileAttributes.Normal, IntPtr.Zero);
+            if (!handle.IsInvalid)
+            {
+                try
+                {
+                    fs = new FileStream(handle, FileAccess.Read);
+                    byte[] b = new byte[blockSize];
+                    byte[] c = new byte[blockSize];
+                    fs.Seek(0, SeekOrigin.Begin);
+
+                    for( long i=0 ;i< length;i++)
+                    {
+                        // Progress builds up in double and is then truncated to an int, so it only
+                        // reaches 100 at the end.
+                        prog+= 100.0 / length;
+                        fs.Read(b, 0, b.Length);
+                        s.Read(c, 0, c.Length);
+                        for ( int j =0;j<blockSize ;j++ )
+                        {
+                            if (b[j] != c[j])
+                            {
+                                fs.Close();
+                                fs.Dispose();
+                                handle.Close();
+                                handle.Dispose();
+                                s.Close();
+                                s.Dispose();
+                                File.Delete(tempFileName);
+                                d.Invoke(100);
+                                return false;
+                            }
+                        }
+                        d.Invoke((int)prog);
+                    }
+                    fs.Close();
+                    fs.Dispose();
+                    handle.Close();
+                    handle.Dispose();
+                    s.Close();
+                    s.Dispose();
+                    File.Delete(tempFileName);
+                    d.Invoke(100);
+                    return true;                    
+                }
+                catch
+                {
+                    fs.Close();
+                    fs.Dispose();
+                    handle.Close();
+                    handle.Dispose();
+                    s.Close();
+                    s.Dispose();
+                    File.Delete(tempFileName);
+                    d.Invoke(100);
+                    return false;
+                }
+            }
+            else
+            {
+                // On an invalid handle the temp copy is neither closed nor deleted.
+                handle.Close();
+                d.Invoke(100);
+                return false;
+            }
+        }
+
+//Write Data on MMC
+        public void WriteDataOnMMc()
+        {
+            handle = CreateFile("\\\\.\\" + driveLetter + ":", FileAccess.Write, FileShare.ReadWrite, IntPtr.Zero, FileMode.Open, FileAttributes.Normal, IntPtr.Zero);
+            if (!handle.IsInvalid)
+            {
+                fs = new FileStream(handle, FileAccess.Write);
+                byte[] b = new byte[blockSize];
+                fs.Seek(0, SeekOrigin.Begin);
+                for ( int i = 0; i < coder.Length; i++)
+                {
+                    b[i] = (byte)coder[i];
+                }
+                fs.Write(b, 0, b.Length);
+                fs.Close();
+                fs.Dispose();
+                handle.Close();
+                handle.Dispose();
+            }
+            else
+            {
+                handle.Close();
+                handle.Dispose();
+                sendError();
+                return;
+            }
+            // Counts the signature sector plus the two table sectors; each file's sector count
+            // already includes its settings sector.
+            int noSectors = 2 + 1;
+            foreach (fileParametersStruct f in fileParametes)
+            {
+                noSectors += f.fileNoSectors;
+            }
+
+            double percentUnit = 100.0 / noSectors;
+
+            handle = CreateFile("\\\\.\\" + driveLetter + ":", FileAccess.Write, FileShare.ReadWrite, IntPtr.Zero, FileMode.Open, FileAttributes.Normal, IntPtr.Zero);
+            if (!handle.IsInvalid)
+            {
+                tempFileName = Path.GetTempFileName();
+                Stream s = File.OpenWrite(tempFileName);
+                fs = new FileStream(handle, FileAccess.Write);
+                byte[] b = new byte[blockSize];
+                fs.Seek(0, SeekOrigin.Begin);
+                for (int i = 0; i < coder.Length; i++)
+                {
+                    b[i] = (byte)coder[i];
+                }
+                fs.Write(b, 0, b.Length);
+                s.Write(b, 0, b.Length);
+
+                d.Invoke((int)percentUnit);
+                //First Sector Wrote
+
+                b = new byte[blockSize * 2];
+                b[0] = (byte)254;
+                b[1] = (byte)1;
+                if ((fileParametes != null) && (fileParametes.Count > 0))
+                {
+                    // The count is split into big-endian bytes. Only 72 entries fit in the
+                    // 1024-byte table, so more files would index past b.
+                    b[2] = (byte)((fileParametes.Count) >> 8);
+                    b[3] = (byte)((fileParametes.Count));
+                    noFiles = fileParametes.Count;
+                }
+                else
+                {
+                    b[2] = b[3] = 0;
+                    noFiles = 0;
+                }
+
+                int BSize = 14;
+                // First sectors are worked out as running totals from sector 3, so files are
+                // stored back to back. For example, counts of 5 and 3 give first sectors 3 and 8.
+                int secCounter = 3;
+                for (int i = 0; i < noFiles; i++)
+                {
+                    b[BSize * i + 4] = (byte)(secCounter >> 8);
+                    b[BSize * i + 5] = (byte)(secCounter);
+                    for (int j = 0; j < 10; j++)
+                    {
+                        if (j < fileParametes[i].fileName.Length)
+                        {
+                            // Names longer than 10 characters are cut off; shorter ones are padded
+                            // with spaces. Each char is narrowed to one byte.
+                            b[(BSize * i) + 6 + j] = (byte)fileParametes[i].fileName[j];
+                        }
+                        else
+                        {
+                            b[(BSize * i) + 6 + j] = (byte)' ';
+                        }
+                    }
+
+                    b[BSize * i + 16] = (byte)(fileParametes[i].fileNoSectors >> 8);
+                    b[BSize * i + 17] = (byte)(fileParametes[i].fileNoSectors);
+
+                    secCounter += fileParametes[i].fileNoSectors;
+                }
+                fs.Write(b, 0, b.Length);
+                s.Write(b, 0, b.Length);
+                d.Invoke((int)(percentUnit*3));
+
+                int progCounter = 3;secCounter = 3;
+                for (int i = 0; i < noFiles; i++)
+                {
+                    b = new byte[blockSize];
+                    int j = 0;
+                    b[j] = (byte)((fileParametes[i].ProdDateIsPrinted) ? 1 : 0);
+                    b[j + 1] = (byte)(fileParametes[i].ProdDateFormat);
+                    b[j + 2] = (byte)(fileParametes[i].ProdDateFont);
+                    b[j + 3] = (byte)(fileParametes[i].ProdDateFontSize);
+                    b[j + 4] = (byte)(fileParametes[i].ProdDateX >> 8);
+                    b[j + 5] = (byte)(fileParametes[i].ProdDateX);
+                    b[j + 6] = (byte)(fileParametes[i].ProdDateY);
+                    j += 7;
+                    b[j] = (byte)((fileParametes[i].ExpDateIsPrinted) ? 1 : 0);
+                    b[j + 1] = (byte)(fileParametes[i].ExpDateFormat);
+                    b[j + 2] = (byte)(fileParametes[i].ExpDateFont);
+                    b[j + 3] = (byte)(fileParametes[i].ExpDateFontSize);
+                    b[j + 4] = (byte)(fileParametes[i].ExpDateX >> 8);
+                    b[j + 5] = (byte)(fileParametes[i].ExpDateX);
+                    b[j + 6] = (byte)(fileParametes[i].ExpDateY);
+                    j += 7;
+                    b[j] = (byte)((fileParametes[i].ShiftIsPrinted) ? 1 : 0);
+                    b[j + 1] = (byte)(fileParametes[i].ShiftFont);
+                    b[j + 2] = (byte)(fileParametes[i].ShiftFontSize);
+                    b[j + 3] = (byte)(fileParametes[i].ShiftX >> 8);
+                    b[j + 4] = (byte)(fileParametes[i].ShiftX);
+                    b[j + 5] = (byte)(fileParametes[i].ShiftY);
+                    j += 6;
+                    b[j] = (byte)((fileParametes[i].SerialIsPrinted) ? 1 : 0);
+                    b[j + 1] = (byte)(fileParametes[i].SerialFont);
+                    b[j + 2] = (byte)(fileParametes[i].SerialFontSize);
+                    b[j + 3] = (byte)(fileParametes[i].SerialX >> 8);
+                    b[j + 4] = (byte)(fileParametes[i].SerialX);
+                    b[j + 5] = (byte)(fileParametes[i].SerialY);
+                    b[j + 6] = (byte)(fileParametes[i].SerialNoDigit);
+                    j += 7;
+                    b[j] = (byte)(fileParametes[i].ImageWidth >> 8);
+                    b[j + 1] = (byte)(fileParametes[i].ImageWidth);
+                    j += 2;
+                    b[j] = (byte)((fileParametes[i].PriceIsPrinted) ? 1 : 0);
+                    b[j + 1] = (byte)(fileParametes[i].PriceFont);
+                    b[j + 2] = (byte)(fileParametes[i].PriceFontSize);
+                    b[j + 3] = (byte)(fileParametes[i].PriceX >> 8);
+                    b[j + 4] = (byte)(fileParametes[i].PriceX);
+                    b[j + 5] = (byte)(fileParametes[i].PriceY);
+                    b[j + 6] = (byte)(fileParametes[i].PriceNoDigit);
+                    j += 7;
+                    string temppath = Path.GetTempPath() + "\\omg" + i.ToString() + ".tmp";
+                    // HasTumbule is not taken from the struct but from whether ReadDataFromMMc
+                    // left a temp file for this index.
+                    if (File.Exists(temppath))
+                        b[j] = 1;
+                    else
+                        b[j] = 0;
+                    
+                    fs.Write(b, 0, b.Length);
+                    s.Write(b, 0, b.Length);
+                    progCounter++; d.Invoke((int)(percentUnit * progCounter));
+                    b = (byte[])fileParametes[i].Image.Clone();
+                    List<byte> buff = new List<byte>(b);
+                    // The image is padded with zeros to whole sectors. For example, 1300 bytes
+                    // become 3 sectors of 1536 bytes.
+                    int ii = (int)Math.Ceiling(b.Length / 512.0);
+                    for (int j1 = b.Length ; j1 < ii * blockSize; j1++)
+                        buff.Add((byte)(0));
+                    fs.Write(buff.ToArray(), 0, ii * blockSize);
+                    s.Write(buff.ToArray(), 0, ii * blockSize);
+                    progCounter += ii;
+                    d.Invoke((int)(percentUnit * progCounter));
+                    secCounter += fileParametes[i].fileNoSectors;
+                }
+                // Extra blobs are written after every image, in the same order ReadDataFromMMc
+                // reads them.
+                for (int i = 0; i < noFiles; i++)
+                {
+                    string temppath = Path.GetTempPath() + "\\omg" + i.ToString() + ".tmp";
+                    if (File.Exists(temppath))
+                    {
+                        Stream s1 = File.OpenRead(temppath);
+                        // Stores the length as a little-endian Int64 at the start of a full
+                        // sector, matching BitConverter.ToInt64 on read.
+                        byte[] buffer = BitConverter.GetBytes(s1.Length);
+                        b = new byte[blockSize];
+                        for (int j = 0; j < buffer.GetLength(0); j++)
+                            b[j] = buffer[j];
+                        fs.Write(b, 0, b.Length);
+                        s.Write(b, 0, b.Length);
+
+                        for (long j = 0; j < s1.Length / blockSize; j++)
+                        {
+                            s1.Read(b, 0, blockSize);
+                            fs.Write(b, 0, b.Length);
+                            s.Write(b, 0, b.Length);
+                        }
+                        if ((s1.Length % blockSize) != 0)
+                        {
+                            b = new byte[blockSize];
+                            // The final partial chunk goes into a fresh zeroed buffer, so the
+                            // padding after it on the card is zeros.
+                            s1.Read(b, 0, (int)(s1.Length % blockSize));
+                            fs.Write(b, 0, b.Length);
+                            s.Write(b, 0, b.Length);
+                        }
+                        s1.Close();
+                        s1.Dispose();
+                    }
+                }
+                fs.Close();
+                fs.Dispose();
+                handle.Close();
+                handle.Dispose();
+                s.Close();
+                s.Dispose();
+                d.Invoke(100);
+            }
+            else
+            {
+                sendError();
+            }
+            
+        }
+#region Read/Write In files
+
+        ///////////////////////////////////////////
+        /// صرفا برای تست ایجاد شده است
+        /// /////////////////////////////////////////
+
+        public void WriteDataOnFile(string fileName, int[] index)
+        {
+            // OpenWrite does not truncate, so writing a shorter result over an existing file
+            // leaves its old tail bytes in place.
+            Stream s = File.OpenWrite(fileName);
+            BinaryFormatter bf = new BinaryFormatter();
+            // The format is an int count first, then that many structs, which is the order
+            // ReadDataFromFile expects.
+            bf.Serialize(s, index.GetLength(0));
+            for (int i = 0; i < index.GetLength(0); i++)
+                bf.Serialize(s, fileParametes[index[i]]);
+            s.Close();
+            s.Dispose();
+         
+        }
+
+        /// <summary>
+        /// Loaded structs are appended to the current list, so loading after reading a card adds to
+        /// those jobs instead of replacing them.
+        /// </summary>
+        public fileParametersStruct[] ReadDataFromFile(string fileName)
+        {
+            try
+            {
+                Stream s = File.OpenRead(fileName);
+                BinaryFormatter bf = new BinaryFormatter();
+                bf.Binder = new FileParametersBinder();
+                int j = (int)bf.Deserialize(s);
+                fileParametersStruct[] fs = new fileParametersStruct[j];
+                for (int i = 0; i < j; i++)
+                {
+                    fs[i] = (fileParametersStruct)bf.Deserialize(s);
+                    if (fileParametes == null)
+                    {
+                        fileParametes = new List<fileParametersStruct>();
+                    }
+                    fileParametes.Add(fs[i]);
+                }
+                s.Close();
+                s.Dispose();
+                return fs;
+            }
+            catch
+            {
+                // Any failure, including a type rejected by the binder, comes out as a plain
+                // Exception with no message.
+                throw new Exception();
+            }
+        }
+
+        /// <summary>
+        /// Deserialization is limited to the job struct and the int count; any other type in the
+        /// stream throws.
+        /// </summary>
+        private sealed class FileParametersBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                if (typeName == typeof(fileParametersStruct).FullName)
+                    return typeof(fileParametersStruct);
+                if (typeName == typeof(int).FullName)
+                    return typeof(int);
+                throw new SerializationException("Unexpected type in file");
+            }
+        }
+
+#endregion
+
+
+        public fileParametersStruct ReadFile(int index)
+        {
+            if ((fileParametes != null) && (fileParametes.Count > 0))
+            {
+                // The index is not checked here; List throws if it is out of range.
+                return fileParametes[index];
+            }
+            else
+            {
+                throw new Exception("Empty MMC Card");
+            }
+        }
+
+        public fileParametersStruct ReadFile(string fileName)
+        {
+            if ((fileParametes != null) && (fileParametes.Count > 0))
+            {
+                foreach (fileParametersStruct f in fileParametes)
+                {
+                    if (f.fileName == fileName)
+                    {
+                        return f;
+                    }
+                }
+                throw new Exception("File Not Found");
+            }
+            else
+            {
+                throw new Exception("Empty MMC Card");
+            }
+        }
+
+        /// <summary>
+        /// Recomputes the sector count from the image: one settings sector plus the image rounded
+        /// up. For example, a 1300-byte image gives 3 + 1 = 4.
+        /// </summary>
+        public void WriteFile(fileParametersStruct file)
+        {
+            if (fileParametes == null)
+            {
+                fileParametes = new List<fileParametersStruct>();
+            }
+
+            // A null Image throws here, before the file is added.
+            file.fileNoSectors = (int)Math.Ceiling(file.Image.Length / 512.0) + 1;
+            fileParametes.Add(file);
+        }
+
+        public void ChangeFile(fileParametersStruct file, int index)
+        {
+            if ((fileParametes != null) && (fileParametes.Count > 0))
+            {
+                file.fileNoSectors = (int)Math.Ceiling(file.Image.Length / 512.0) + 1;
+                fileParametes[index] = file;
+            }
+            else
+            {
+                throw new Exception("Empty MMC Card");
+            }
+        }
+
+        public void DeleteFile(int index)
+        {
+            if ((fileParametes != null) && (fileParametes.Count > 0))
+            {
+                fileParametes.RemoveAt(index);
+            }
+            else
+            {
+                throw new Exception("Empty MMC Card");
+            }
+        }
+
+        public void DeleteAllFile()
+        {
+            if ((fileParametes != null) && (fileParametes.Count > 0))
+            {
+                // An empty or null list is left alone here with no exception, unlike the other
+                // members.
+                fileParametes.Clear();
+            }
+            
+        }
+
+        public string[] ReadFileNames()
+        {
+            // An empty list throws instead of returning an empty array.
+            if ((fileParametes != null) && (fileParametes.Count > 0))
+            {
+                string[] s = new string[fileParametes.Count];
+                int i = 0;
+                foreach (fileParametersStruct f in fileParametes)
+                {
+                    s[i] = f.fileName;
+                    i++;
+                }
+                return s;
+            }
+            else
+            {
+                throw new Exception("Empty MMC Card");
+            }
+        }
+#region Prop
+        public string DriveLetter
+        {
+            get { return driveLetter; }
+            set { driveLetter = value; }
+        }
+
+     
+
+#endregion
+    }
+}

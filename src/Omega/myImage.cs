@@ -1,0 +1,363 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Drawing;
+using System.Drawing.Imaging;
+
+namespace Omega
+{
+    static class myImage
+    {
+        static public int NumberOfBalckPixels(Bitmap image)
+        {
+            int WhitePixels = 0;
+            int width = image.Width;
+            int height = image.Height;
+
+            BitmapData data = image.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.ReadOnly, image.PixelFormat);
+            int depth = Image.GetPixelFormatSize(image.PixelFormat) / 8;
+            int byteCount = data.Stride;
+            unsafe
+            {
+                byte* scan0 = (byte*)data.Scan0;
+
+                for (int i = 0; i < data.Height; i++)
+                {
+                    // The row address uses Stride and not width times depth, because each row can
+                    // carry padding bytes at its end.
+                    byte* row = (byte*)((long)scan0 + (i * byteCount));
+                    for (int j = 0; j < (width) * depth; j += depth)
+                    {
+                        // White means the first three bytes of the pixel are all over 127. Every
+                        // other pixel, including one with a low alpha, counts as dark.
+                        if (*(row + j) > 127 && *(row + j + 1) > 127 && *(row + j + 2) > 127)
+                        {
+                            WhitePixels += 1;
+                        }
+                    }
+                }
+            }
+            image.UnlockBits(data);
+            // The dark count is worked out as the total pixel count minus the white count.
+            return (image.Width * image.Height) - WhitePixels;
+        }
+
+
+        static public Bitmap ApplyFilter(Bitmap image, BWFilter filter, double percent)
+        {
+            int depth;
+            Size size;
+            byte[,] data = loadImage(image, out depth, out size);
+
+            // Only values over 1 are rejected. A negative percent is accepted, and it turns every
+            // pixel white.
+            if(percent > 1)
+            {
+                // The image has already been locked and read at this point, before the check runs.
+                throw new Exception("percent must be between 0 and 1");
+            }
+
+            if (filter == BWFilter.Halftone)
+            {
+                data = halftoning(data, size, percent);
+            }
+            else
+            {
+                data = thresholding(data, size, percent);
+            }
+
+            Bitmap result = new Bitmap(image.Width, image.Height, PixelFormat.Format24bppRgb);
+            BitmapData resultData = result.LockBits(new Rectangle(0, 0, result.Width, result.Height), ImageLockMode.WriteOnly, result.PixelFormat);
+            int byteCount = resultData.Stride;
+            unsafe
+            {
+                byte* scan0 = (byte*)resultData.Scan0;
+
+                for (int i = 0; i < resultData.Height; i++)
+                {
+                    byte* row = (byte*)((long)scan0 + (i * byteCount));
+                    // Each grey value is written to all three channels, so the 24bpp result is
+                    // pure black or white.
+                    for (int j = 0; j < result.Width * 3; j += 3)
+                    {
+                        *(row + j) = data[j / 3, i];
+                        *(row + j + 1) = data[j / 3, i];
+                        *(row + j + 2) = data[j / 3, i];
+                    }
+                }
+            }
+            result.UnlockBits(resultData);
+            return result;
+        }
+
+        static private byte[,] loadImage(Bitmap image, out int depth, out Size size)
+        {
+            int width = image.Width;
+            int height = image.Height;
+            byte[,] imageData = new byte[width, height];
+            size = new Size(width, height);
+            BitmapData data = image.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.ReadOnly, image.PixelFormat);
+            int byteCount = data.Stride;
+            depth = Image.GetPixelFormatSize(image.PixelFormat) / 8;
+            unsafe
+            {
+                byte* scan0 = (byte*)data.Scan0;
+
+                for (int i = 0; i < data.Height; i++)
+                {
+                    byte* row = (byte*)((long)scan0 + (i * byteCount));
+                    if (depth != 0)
+                    {
+                        for (int j = 0; j < (width) * depth; j += depth)
+                        {
+                            // For four-byte pixels, any pixel whose fourth byte is not 255 becomes
+                            // white, whatever its colour.
+                            if (depth > 3)
+                            {
+                                if (*(row + j + 3) == 255)
+                                {
+                                    // The bytes are in B, G, R order, so offset 2 is red. The
+                                    // weights 0.3, 0.59 and 0.11 add up to 1, so pure white still
+                                    // gives 255.
+                                    imageData[j / depth, i] =
+                                        (byte)(0.3 * *(row + j + 2) +
+                                                0.59 * *(row + j + 1) +
+                                                0.11 * *(row + j)
+                                              );
+                                }
+                                else
+                                {
+                                    imageData[j / depth, i] = 255;
+                                }
+                            }
+                            else if (depth == 3)
+                            {
+                                imageData[j / depth, i] =
+                                    (byte)(0.3 * *(row + j + 2) +
+                                            0.59 * *(row + j + 1) +
+                                            0.11 * *(row + j)
+                                          );
+                            }
+                            else
+                            {
+                                // With two-byte pixels only the first byte is taken as the grey
+                                // level.
+                                imageData[j / depth, i] = *(row + j);
+                            }
+                        }
+                    }
+                    else
+                    {
+                        // This branch handles formats under 8 bits per pixel, where the division
+                        // gives depth 0. Each row byte holds eight pixels with the most
+                        // significant bit first, and a set bit is read as black.
+                        int n = (int)Math.Ceiling(width / 8f);
+                        for (int j = 0; j < n; j ++)
+                        {
+                            TBitOperator bit = new TBitOperator(*(row + j));
+                            for (int k = 0; k < 8; k++)
+                            {
+                                // Stops at the padding bits in the last byte of the row. With
+                                // width 10 the second byte supplies only two pixels.
+                                if (j * 8 + k >= width)
+                                {
+                                    break;
+                                }
+                                if (bit[7 - k])
+                                {
+                                    imageData[j * 8 + k, i] = 0;
+                                }
+                                else
+                                {
+                                    imageData[j * 8 + k, i] = 255;
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            image.UnlockBits(data);
+            return imageData;
+        }
+
+        static private byte[,] thresholding(byte[,] data, Size size, double percent)
+        {
+            byte[,] result = new byte[size.Width, size.Height];
+            for (int i = 0; i < size.Height; i++)
+            {
+                for (int j = 0; j < size.Width; j++)
+                {
+                    // This is a strict comparison, so with percent 0.5 a pixel at 127 turns black
+                    // and one at 128 turns white.
+                    if (data[j, i] > percent * 255)
+                    {
+                        result[j, i] = 255;
+                    }
+                    else
+                    {
+                        result[j, i] = 0;
+                    }
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// This works on the buffer in place and returns that same array. Each pixel is cut at
+        /// percent*255, and its error is shared with its four direct neighbours as 7/16, 3/16, 5/16
+        /// and 1/16. Shares sent left or up go to pixels that are already done; a later pass never
+        /// recuts them.
+        /// </summary>
+        static private byte[,] halftoning(byte[,] data, Size size, double percent)
+        {
+            for (int i = 0; i < size.Height; i++)
+            {
+                for (int j = 0; j < size.Width; j++)
+                {
+                    int old = data[j, i];
+                    int value;
+                    if (old > percent * 255)
+                    {
+                        value = 255;
+                    }
+                    else
+                    {
+                        value = 0;
+                    }
+                    data[j, i] = (byte)value;
+                    int error = old - value;
+
+                    if(j + 1 < size.Width)
+                    data[j + 1, i] = (byte)(data[j + 1, i] + 0.4375 * error);
+
+                    if(j - 1 >= 0)
+                    data[j - 1, i] = (byte)(data[j - 1, i] + 0.1875 * error);
+
+                    if(i + 1 < size.Height)
+                    data[j, i + 1] = (byte)(data[j, i + 1] + 0.3125 * error);
+
+                    if(i - 1 >= 0)
+                    data[j, i - 1] = (byte)(data[j, i - 1] + 0.0625 * error);
+                }
+            }
+            return data;
+        }
+
+        static public byte[] ImageToArray(Bitmap bmp)
+        {
+            List<byte> bytes = new List<byte>();
+            byte[] temp = new byte[bmp.Height * bmp.Width];
+            BitmapData data = bmp.LockBits(new System.Drawing.Rectangle(0, 0, bmp.Width, bmp.Height), System.Drawing.Imaging.ImageLockMode.ReadOnly, bmp.PixelFormat);
+            int depth = Image.GetPixelFormatSize(bmp.PixelFormat) / 8;
+            int byteCount = data.Stride;
+            unsafe
+            {
+                byte* scan0 = (byte*)data.Scan0;
+
+                for (int i = 0; i < data.Height; i++)
+                {
+                    byte* row = (byte*)((long)scan0 + (i * byteCount));
+                    for (int j = 0; j < (bmp.Width) * depth; j += depth)
+                    {
+                        // Only the first byte of each pixel is read, so any pixel whose first byte
+                        // is zero counts as black. This matches the pure black or white output of
+                        // ApplyFilter.
+                        if (*(row + j) == 0)
+                        {
+                            // The buffer is filled column by column so the packed stream matches
+                            // the order ArrayToImage reads back. With height 10, pixel (column 2,
+                            // row 3) goes to index 23.
+                            temp[i + (j / depth) * bmp.Height] = 1;
+                        }
+                        else
+                        {
+                            temp[i + (j / depth) * bmp.Height] = 0;
+                        }
+                    }
+                }
+            }
+            bmp.UnlockBits(data);
+
+            int count = 0;
+            TBitOperator output = new TBitOperator();
+
+            for (int i = 0; i < bmp.Height * bmp.Width; i++)
+            {
+                // Bit positions fill from index 0 up, and output is never cleared. A short final
+                // byte therefore keeps leftover bits from the previous full byte in its unused
+                // positions.
+                output[count] = (temp[i] == 1);
+                count++;
+                if (count == 8)
+                {
+                    count = 0;
+                    bytes.Add(output.Value);
+                }
+            }
+            // A last byte holding fewer than eight bits is still written, so the array length is
+            // ceil(width*height / 8).
+            if (count != 0)
+            {
+                bytes.Add(output.Value);
+            }
+            byte[] result = bytes.ToArray();
+            return result;
+        }
+
+        static public Bitmap ArrayToImage(byte[] data, int width, int height)
+        {
+            int x, y;
+            int count = 0;
+
+            count = (int)Math.Ceiling((height * width) / 8d);
+
+            Bitmap result = new Bitmap(width, height, PixelFormat.Format24bppRgb);
+
+            BitmapData resultData = result.LockBits(new Rectangle(0, 0, result.Width, result.Height), ImageLockMode.WriteOnly, result.PixelFormat);
+
+            int depth = Image.GetPixelFormatSize(result.PixelFormat) / 8;
+            int byteCount = resultData.Stride;
+
+            unsafe
+            {
+                byte* scan0 = (byte*)resultData.Scan0;
+
+                for (int i = 0; i < count; i++)
+                {
+
+                    for (int j = 0; j < 8; j++)
+                    {
+                        // Bits run down each column first: bit number n of the stream is row n %
+                        // height of column n / height. With height 10, bit 23 lands at row 3 of
+                        // column 2.
+                        y = (i * 8 + j) % height;
+                        x = ((i * 8 + j) / height) * depth;
+                        byte* row = (byte*)((long)scan0 + (y * byteCount));
+                        // The final byte can hold up to seven padding bits past width*height; this
+                        // check drops them, because their column index would run past the last
+                        // column.
+                        if (x < width * depth && y < height)
+                        {
+                            TBitOperator bit = new TBitOperator(data[i]);
+                            if (bit[j])
+                            {
+                                *(row + (x + 0)) = 0;
+                                *(row + (x + 1)) = 0;
+                                *(row + (x + 2)) = 0;
+                            }
+                            else
+                            {
+                                *(row + (x + 0)) = (byte)255;
+                                *(row + (x + 1)) = (byte)255;
+                                *(row + (x + 2)) = (byte)255;
+                            }
+                        }
+                    }
+                }
+            }
+
+            result.UnlockBits(resultData);
+            return result;
+        }
+    }
+}
