@@ -208,13 +208,6 @@ namespace ImageMaker
         //-------------------------------------------------------------------
         // رخداد ماوس مووی در پانل اصلی
         //-------------------------------------------------------------------
-        enum Direction
-        {
-            E,
-            N,
-            NE
-        }
-
         private void pnlMain_MouseMove(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
@@ -422,9 +415,9 @@ namespace ImageMaker
                     }
 
                     // مقدار جدید برای عرض تصویر
-                    this.flgSpinEventEnable = true;
-                    this.spinImageWidth.Value = this.spinImageWidth.Value + fs.WidthChange;
                     this.flgSpinEventEnable = false;
+                    this.spinImageWidth.Value = this.spinImageWidth.Value + fs.WidthChange;
+                    this.flgSpinEventEnable = true;
 
                     // انتقال یورودیهای متغییر
                     if (fs.Aligment == frmImageSize.Sign.ps) // سمت چپ
