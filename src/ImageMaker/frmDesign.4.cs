@@ -723,8 +723,8 @@ namespace ImageMaker
             int[] fHt = new int[] { 24, 36, 48, 60, 72, 96, 18 };
             int[] fWd = new int[] { 15, 23, 31, 39, 47, 63, 12 };
             int[] fWdForPrice = new int[] { 21, 32, 43, 54, 65, 87 };
-            string path = string.Format(@"{0}\Fonts\{1}\{2}\{3}\", Application.StartupPath, objectName.ToString(),
-             fontFolder[(int)font], fHt[fontSizeIndex]);
+            string path = System.IO.Path.Combine(Application.StartupPath, "Fonts", objectName.ToString(),
+             fontFolder[(int)font], fHt[fontSizeIndex].ToString()) + System.IO.Path.DirectorySeparatorChar;
 
             for (int i = 0; i < text.Length; i++)
             {

@@ -27,8 +27,9 @@ namespace Telerik.WinControls.UI
     public class RadTextBoxItem
     {
         private readonly Control box;
-        internal RadTextBoxItem(Control box) { this.box = box; }
+        internal RadTextBoxItem(Control box) { this.box = box; box.KeyDown += (s, e) => KeyDown?.Invoke(this, e); }
         public bool IsFocused => box.ContainsFocus;
+        public event KeyEventHandler KeyDown;
     }
 
     public class RadButtonItem : RadItem
@@ -82,11 +83,13 @@ namespace Telerik.WinControls.UI
         {
             Items = new RadItemOwnerCollection((item, index) =>
             {
-                RadMenuItem menuItem = (RadMenuItem)item;
-                menuItem.MenuItem.Image = menuItem.Image;
-                menu.Items.Insert(index, menuItem.MenuItem);
+                menu.Items.Insert(index, ((RadMenuItem)item).MenuItem);
             });
-            Click += (s, e) => menu.Show(Host, new Point(0, Host.Height));
+            Click += (s, e) =>
+            {
+                foreach (RadMenuItem item in Items) item.MenuItem.Image = item.Image;
+                menu.Show(Host, new Point(0, Host.Height));
+            };
         }
         public RadItemOwnerCollection Items { get; }
         public Size ArrowButtonMinSize { get; set; }
