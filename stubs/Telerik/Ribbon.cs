@@ -159,6 +159,8 @@ namespace Telerik.WinControls.UI
             }
         }
 
+        /// <summary>The bar keeps the height it is given.</summary>
+        public override bool AutoSize { get => false; set { } }
         public RadItemOwnerCollection CommandTabs { get; }
         public RadItemOwnerCollection ContextualTabGroups { get; }
         public RadMenuButtonItem ExitButton { get; } = new RadMenuButtonItem();

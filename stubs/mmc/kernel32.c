@@ -21,7 +21,6 @@
 #include <mono/jit/jit.h>
 #include <mono/metadata/object.h>
 #include <mono/metadata/class.h>
-#include <mono/metadata/debug-helpers.h>
 
 #define INVALID_HANDLE ((void *)(intptr_t)-1)
 
@@ -50,10 +49,8 @@ void *CreateFile(const char *fileName, uint32_t desiredAccess, uint32_t share, v
 
     MonoDomain *domain = mono_domain_get();
     MonoClass *fileClass = mono_class_from_name(mono_get_corlib(), "System.IO", "File");
-    MonoMethodDesc *desc = mono_method_desc_new(
-        ":Open(string,System.IO.FileMode,System.IO.FileAccess,System.IO.FileShare)", 0);
-    MonoMethod *open = mono_method_desc_search_in_class(desc, fileClass);
-    mono_method_desc_free(desc);
+    /* File.Open(string path, FileMode mode, FileAccess access, FileShare share) */
+    MonoMethod *open = mono_class_get_method_from_name(fileClass, "Open", 4);
     if (open == NULL)
         return INVALID_HANDLE;
 
