@@ -190,7 +190,7 @@ namespace ImageMaker
             // 
             // frmDesign
             // 
-            this.ClientSize = new System.Drawing.Size(1008, 490);
+            this.ClientSize = new System.Drawing.Size(1008, 540);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.radStatusStrip1);
             this.Controls.Add(this.radRibbonBar1);

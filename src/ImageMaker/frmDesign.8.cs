@@ -176,10 +176,10 @@ namespace ImageMaker
             radDropDownListFontSize.TextBox.TextBoxItem.KeyDown += new KeyEventHandler(fontSizeTextBox_KeyDown);
 
             flgSpinEventEnable = false;
-            radDropDownListFont.SelectedIndex = findInDropdown(radDropDownListFont, currentFont.FontFamily.Name);
-            radDropDownListFontSize.Text = ((int)currentFont.Size).ToString();
             radDropDownListTextType.SelectedIndex = 0;
             flgSpinEventEnable = true;
+            radDropDownListFont.SelectedIndex = findInDropdown(radDropDownListFont, currentFont.FontFamily.Name);
+            radDropDownListFontSize.Text = ((int)currentFont.Size).ToString();
             spinTextBorderWidth.Enabled = false;
             radButtonPaste.Enabled = false;
             alphaBlendTextBox1.Visible = false;
