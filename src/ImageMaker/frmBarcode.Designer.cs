@@ -31,6 +31,7 @@ namespace ImageMaker
             this.cmbFormat.Location = new System.Drawing.Point(12, 12);
             this.cmbFormat.Name = "cmbFormat";
             this.cmbFormat.Size = new System.Drawing.Size(230, 24);
+            this.cmbFormat.TabIndex = 1;
             // 
             // lblData
             // 
@@ -44,6 +45,7 @@ namespace ImageMaker
             this.txtData.Name = "txtData";
             this.txtData.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtData.Size = new System.Drawing.Size(230, 24);
+            this.txtData.TabIndex = 0;
             // 
             // btnOK
             // 

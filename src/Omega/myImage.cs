@@ -204,9 +204,8 @@ namespace Omega
 
         /// <summary>
         /// This works on the buffer in place and returns that same array. Each pixel is cut at
-        /// percent*255, and its error is shared with its four direct neighbours as 7/16, 3/16, 5/16
-        /// and 1/16. Shares sent left or up go to pixels that are already done; a later pass never
-        /// recuts them.
+        /// percent*255, and its error is shared with the pixels not yet done: 7/16 to the right,
+        /// and 3/16, 5/16 and 1/16 to the lower left, below and lower right.
         /// </summary>
         static private byte[,] halftoning(byte[,] data, Size size, double percent)
         {
@@ -230,14 +229,14 @@ namespace Omega
                     if(j + 1 < size.Width)
                     data[j + 1, i] = (byte)(data[j + 1, i] + 0.4375 * error);
 
-                    if(j - 1 >= 0)
-                    data[j - 1, i] = (byte)(data[j - 1, i] + 0.1875 * error);
+                    if(j - 1 >= 0 && i + 1 < size.Height)
+                    data[j - 1, i + 1] = (byte)(data[j - 1, i + 1] + 0.1875 * error);
 
                     if(i + 1 < size.Height)
                     data[j, i + 1] = (byte)(data[j, i + 1] + 0.3125 * error);
 
-                    if(i - 1 >= 0)
-                    data[j, i - 1] = (byte)(data[j, i - 1] + 0.0625 * error);
+                    if(j + 1 < size.Width && i + 1 < size.Height)
+                    data[j + 1, i + 1] = (byte)(data[j + 1, i + 1] + 0.0625 * error);
                 }
             }
             return data;

@@ -1,0 +1,131 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Runtime.InteropServices;
+using System.Runtime.Serialization.Formatters.Binary;
+using JetPrinterImageMaker;
+using Omega;
+using System.Linq;
+using Xunit;
+
+namespace ImageMaker.Tests
+{
+    /// <summary>The card table's limits and error paths.</summary>
+    public class CardRules
+    {
+        [Fact]
+        public void MissingCardIsRefused()
+        {
+            MMCAccess mmc = Ui.BlankCard("N");
+            mmc.DriveLetter = "Q";
+            Assert.Equal("No Usable MMC Card", Assert.Throws<Exception>(() => mmc.ReadDataFromMMc()).Message);
+            Assert.Equal("No Usable MMC Card", Assert.Throws<Exception>(() => { mmc.WriteFile(Cards.Job("a", 10, false)); mmc.WriteDataOnMMc(); }).Message);
+        }
+
+        [Fact]
+        public void EmptyCardHasNoJobs()
+        {
+            MMCAccess mmc = Ui.BlankCard("N");
+            mmc.ReadDataFromMMc();
+            foreach (Action use in new Action[] { () => mmc.ReadFileNames(), () => mmc.ReadFile(0), () => mmc.ReadFile("a"),
+                () => mmc.ChangeFile(Cards.Job("a", 10, false), 0), () => mmc.DeleteFile(0) })
+                Assert.Equal("Empty MMC Card", Assert.Throws<Exception>(use).Message);
+        }
+
+        [Theory]
+        [InlineData(512 + 17, 0)] // the first job's sector count
+        [InlineData(512 + 3, 73)] // the number of jobs, above the 72 the table holds
+        public void BrokenTableIsRefused(int offset, byte value)
+        {
+            MMCAccess mmc = Ui.BlankCard("T");
+            mmc.WriteFile(Cards.Job("a", 10, false));
+            mmc.WriteDataOnMMc();
+            byte[] card = File.ReadAllBytes(Ui.CardPath("T"));
+            card[offset] = value;
+            File.WriteAllBytes(Ui.CardPath("T"), card);
+            MMCAccess back = new MMCAccess { DriveLetter = "T" };
+            back.ProgressChanged += p => { };
+            Assert.Equal("Error while Reading", Assert.Throws<Exception>(() => back.ReadDataFromMMc()).Message);
+        }
+
+        [Fact]
+        public void JobFileReadsOnlyJobs()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "jobs.bin");
+            MMCAccess mmc = new MMCAccess();
+            mmc.WriteFile(Cards.Job("kept", 20, true));
+            File.Delete(path);
+            mmc.WriteDataOnFile(path, new[] { 0 });
+            Assert.Equal("kept", Assert.Single(new MMCAccess().ReadDataFromFile(path)).fileName);
+
+            using (Stream s = File.Create(path))
+            {
+                new BinaryFormatter().Serialize(s, 1);
+                new BinaryFormatter().Serialize(s, Cards.Line(1, 1, 2, 2));
+            }
+            Assert.Throws<Exception>(() => new MMCAccess().ReadDataFromFile(path));
+        }
+    }
+
+    /// <summary>The black-and-white conversion and the card's bit layout.</summary>
+    public class ImageRules
+    {
+        static object Image(string method, params object[] args) => Ui.Call(Ui.Type("Omega.myImage"), method, args);
+
+        [Fact]
+        public void ThresholdCutsAtHalf()
+        {
+            // One byte a pixel is read as the grey level itself.
+            Bitmap grey = new Bitmap(2, 1, PixelFormat.Format8bppIndexed);
+            BitmapData data = grey.LockBits(new Rectangle(0, 0, 2, 1), ImageLockMode.WriteOnly, grey.PixelFormat);
+            Marshal.Copy(new byte[] { 127, 128, 0, 0 }, 0, data.Scan0, 4);
+            grey.UnlockBits(data);
+            Bitmap bw = (Bitmap)Image("ApplyFilter", grey, BWFilter.Threshold, 0.5);
+            Assert.Equal(0, bw.GetPixel(0, 0).R);
+            Assert.Equal(255, bw.GetPixel(1, 0).R);
+        }
+
+        [Fact]
+        public void CardBitsRunDownEachColumn()
+        {
+            Bitmap image = new Bitmap(3, 3, PixelFormat.Format24bppRgb);
+            using (Graphics g = Graphics.FromImage(image))
+                g.Clear(Color.White);
+            image.SetPixel(0, 2, Color.Black);
+            image.SetPixel(2, 2, Color.Black);
+            byte[] bits = (byte[])Image("ImageToArray", image);
+            // Nine pixels take a whole byte and one bit of a second.
+            Assert.Equal(2, bits.Length);
+            Assert.Equal(0x04, bits[0]);
+            Assert.Equal(1, bits[1] & 1);
+            Bitmap back = (Bitmap)Image("ArrayToImage", bits, 3, 3);
+            Assert.Equal(Color.Black.ToArgb(), back.GetPixel(2, 2).ToArgb());
+            Assert.Equal(Color.White.ToArgb(), back.GetPixel(1, 2).ToArgb());
+        }
+
+        [Fact]
+        public void OneBitPictureReadsMostSignificantBitFirst()
+        {
+            Bitmap image = new Bitmap(10, 1, PixelFormat.Format1bppIndexed);
+            BitmapData data = image.LockBits(new Rectangle(0, 0, 10, 1), ImageLockMode.WriteOnly, image.PixelFormat);
+            Marshal.Copy(new byte[] { 0x80, 0x40, 0, 0 }, 0, data.Scan0, 4);
+            image.UnlockBits(data);
+            Bitmap bw = (Bitmap)Image("ApplyFilter", image, BWFilter.Threshold, 0.5);
+            Assert.Equal(new[] { 0, 255, 255, 255, 255, 255, 255, 255, 255, 0 }, new int[10].Select((_, x) => (int)bw.GetPixel(x, 0).R));
+        }
+
+        [Fact]
+        public void BitOperatorSetsClearsAndWraps()
+        {
+            TBitOperator bits = new TBitOperator();
+            bits[3] = true;
+            bits[0] = true;
+            bits[3] = false;
+            Assert.Equal(1, bits.Value);
+            Assert.True(bits[0] && !bits[3]);
+            Assert.Equal(44, (new TBitOperator(200) + new TBitOperator(100)).Value);
+            Assert.Equal(156, (new TBitOperator(0) - new TBitOperator(100)).Value);
+        }
+    }
+}

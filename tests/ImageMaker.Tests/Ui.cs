@@ -1,0 +1,120 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using JetPrinterImageMaker;
+
+namespace ImageMaker.Tests
+{
+    /// <summary>
+    /// Reaches the forms' private members, answers modal dialogs from a timer on the thread
+    /// that shows them, and makes card images for the card stand-in.
+    /// </summary>
+    /// <summary>
+    /// The program draws the printed fields from Fonts beside its own start path, which under
+    /// the test host is the host's folder: the glyphs of the build output are linked there.
+    /// </summary>
+    public sealed class GlyphFolder : IDisposable
+    {
+        readonly string link = Path.Combine(Application.StartupPath, "Fonts");
+
+        public GlyphFolder()
+        {
+            if (!Directory.Exists(link))
+                System.Diagnostics.Process.Start("ln", "-s \"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Fonts") + "\" \"" + link + "\"").WaitForExit();
+            else link = null;
+        }
+
+        public void Dispose()
+        {
+            if (link != null)
+                File.Delete(link);
+        }
+    }
+
+    static class Ui
+    {
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+        public static T Get<T>(object o, string name)
+        {
+            object target = o is Type ? null : o;
+            for (Type t = o as Type ?? o.GetType(); ; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, Any);
+                PropertyInfo p = t.GetProperty(name, Any);
+                if (f != null || p != null)
+                    return (T)(f != null ? f.GetValue(target) : p.GetValue(target));
+            }
+        }
+
+        public static object Call(object o, string name, params object[] args)
+        {
+            Type t = o as Type ?? o.GetType();
+            MethodInfo m = t.GetMethods(Any).First(x => x.Name == name && x.GetParameters().Length == args.Length);
+            try { return m.Invoke(o is Type ? null : o, args); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        /// <summary>A type of the program's assembly that the tests can't name (internal ones).</summary>
+        public static Type Type(string name) => typeof(MMCAccess).Assembly.GetType(name);
+
+        /// <summary>Clicks a button field of a form the way the user does.</summary>
+        public static void Click(object form, string button) => Get<Button>(form, button).PerformClick();
+
+        /// <summary>
+        /// Runs act on the next shown form that match accepts, from inside its modal loop.
+        /// </summary>
+        public static void Answer(Func<Form, bool> match, Action<Form> act)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
+                if (form == null) return;
+                timer.Stop();
+                act(form);
+            };
+            timer.Start();
+        }
+
+        public static void Answer<T>(Action<T> act) where T : Form => Answer(f => f is T, f => act((T)f));
+
+        /// <summary>Answers the next message box with the given button.</summary>
+        public static void AnswerMessage(DialogResult result) =>
+            Answer(f => f.GetType().Name.Contains("MessageBox"), f => { f.DialogResult = result; f.Close(); });
+
+        /// <summary>Answers the next file dialog with the given path, pressing its OK button until it closes.</summary>
+        public static void AnswerFile(FileDialog dialog, string path)
+        {
+            dialog.FileName = path;
+            int ticks = 0;
+            bool seen = false;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
+                if (form == null && seen) timer.Stop();
+                else if (form != null && (seen = true) && ++ticks % 5 == 0) ((IButtonControl)form.AcceptButton).PerformClick();
+            };
+            timer.Start();
+        }
+
+        /// <summary>A zero-filled card image for drive letter, and no designs left in the temp folder.</summary>
+        public static MMCAccess BlankCard(string letter)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "imagemaker-cards");
+            Directory.CreateDirectory(dir);
+            Environment.SetEnvironmentVariable("MMC_CARD_DIR", dir);
+            File.WriteAllBytes(Path.Combine(dir, letter + ".img"), new byte[2 << 20]);
+            foreach (string f in Directory.GetFiles(Path.GetTempPath(), "*omg*.tmp"))
+                File.Delete(f);
+            MMCAccess mmc = new MMCAccess { DriveLetter = letter };
+            mmc.ProgressChanged += p => { };
+            return mmc;
+        }
+
+        public static string CardPath(string letter) => Path.Combine(Path.GetTempPath(), "imagemaker-cards", letter + ".img");
+    }
+}
