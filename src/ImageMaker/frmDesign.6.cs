@@ -274,7 +274,8 @@ namespace ImageMaker
                 this.spinTextBorderWidth.Enabled = false;
             }
 
-            if (flgSpinEventEnable)
+            // Opening the text box for a new text resets the type with nothing selected.
+            if (flgSpinEventEnable && SelectedControlIndex >= 0)
             {
                 Objects obj = objectList[SelectedControlIndex];
                 obj.BorderColor = cl;

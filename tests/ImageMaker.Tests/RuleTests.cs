@@ -128,4 +128,28 @@ namespace ImageMaker.Tests
             Assert.Equal(156, (new TBitOperator(0) - new TBitOperator(100)).Value);
         }
     }
+
+    /// <summary>The designer's text type, which the text box resets when it opens.</summary>
+    public class DesignRules
+    {
+        [Fact]
+        public void NewTextAfterAHollowTextStartsFilled()
+        {
+            using (frmDesign design = new frmDesign(0))
+            {
+                design.Show();
+                int index = (int)Ui.Call(design, "addTextObject", "Hi", new Font(FontFamily.GenericSansSerif, 12), new Point(10, 10), true);
+                Ui.Call(design, "set_SelectedControlIndex", index);
+                Telerik.WinControls.UI.RadDropDownListElement type = Ui.Get<Telerik.WinControls.UI.RadDropDownListElement>(design, "radDropDownListTextType");
+                type.SelectedIndex = 1;
+                Assert.Equal(Color.Black, Ui.Get<System.Collections.Generic.List<Objects>>(design, "objectList")[index].BorderColor);
+
+                Ui.Call(design, "radButtonText_Click", null, EventArgs.Empty);
+                Ui.Get<ZBobb.AlphaBlendTextBox>(design, "alphaBlendTextBox1").Visible = true;
+                Ui.Call(design, "alphaBlendTextBox1_Enter", null, EventArgs.Empty);
+                Assert.Equal(0, type.SelectedIndex);
+                design.Hide();
+            }
+        }
+    }
 }
