@@ -31,6 +31,7 @@ namespace ImageMaker
             this.spinWidthChange.Maximum = 10000;
             this.spinWidthChange.Minimum = -10000;
             this.spinWidthChange.Name = "spinWidthChange";
+            this.spinWidthChange.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.spinWidthChange.Size = new System.Drawing.Size(120, 24);
             // 
             // radioLeft

@@ -34,6 +34,12 @@ namespace ImageMaker
             this.spinColorPackVolume.Maximum = 100000;
             this.spinNozzleShotCnt.Maximum = 1000000;
             this.spinNozzleShotNo.Maximum = 1000000;
+            foreach (System.Windows.Forms.Control number in new System.Windows.Forms.Control[] { this.spinColorPerPixel, this.spinColorPackCost,
+                this.spinColorPackVolume, this.cmbDarkenScale, this.spinNozzleShotCnt, this.spinNozzleShotNo })
+            {
+                number.RightToLeft = System.Windows.Forms.RightToLeft.No;
+                number.Width = 140;
+            }
             this.cmbDarkenScale.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // Index 0 halves the ink, 1 takes two thirds, and index n multiplies it by n - 1.
             this.cmbDarkenScale.Items.AddRange(new object[] { "1/2", "2/3", "1", "2", "3", "4" });

@@ -159,7 +159,7 @@ namespace Telerik.WinControls.UI
         public RadSpinElement() { TextBoxItem = new RadTextBoxItem(Host); Sync(); }
         protected override Control CreateHost()
         {
-            NumericUpDown box = new NumericUpDown { Width = 100 };
+            NumericUpDown box = new NumericUpDown { Width = 100, RightToLeft = System.Windows.Forms.RightToLeft.No };
             box.ValueChanged += (s, e) =>
             {
                 if (syncing) return;

@@ -1,7 +1,8 @@
 namespace ImageMaker.Properties
 {
     /// <summary>
-    /// The print-cost settings; frmPrintCost edits and saves them for the user.
+    /// The print-cost settings; frmPrintCost edits and saves them for the user. The defaults are
+    /// the attributes below (Mono neither reads nor saves user settings declared in App.config).
     /// </summary>
     internal sealed class Settings : System.Configuration.ApplicationSettingsBase
     {
