@@ -112,7 +112,7 @@ namespace ImageMaker.Tests
                 Assert.Equal(1000, job.ImageWidth);
                 Assert.Equal(Color.Black.ToArgb(), image.GetPixel(35, 20).ToArgb());
                 Assert.Equal(Color.White.ToArgb(), image.GetPixel(35, 60).ToArgb());
-                Assert.True(Enumerable.Range(100, 40).Any(x => image.GetPixel(x, 25).ToArgb() == Color.Black.ToArgb()));
+                Assert.Contains(Enumerable.Range(100, 40), x => image.GetPixel(x, 25).ToArgb() == Color.Black.ToArgb());
                 // The printed fields are not part of the picture.
                 Assert.Equal(Color.White.ToArgb(), image.GetPixel(date.StartPoint.X + 5, date.StartPoint.Y + 5).ToArgb());
                 Assert.Contains(Cards.ReadDesign(0), o => o.Object == ObjectsEnm.Text && o.Text == "Hi");

@@ -85,18 +85,22 @@ namespace ImageMaker.Tests
         public static void AnswerMessage(DialogResult result) =>
             Answer(f => f.GetType().Name.Contains("MessageBox"), f => { f.DialogResult = result; f.Close(); });
 
-        /// <summary>Answers the next file dialog with the given path, pressing its OK button until it closes.</summary>
+        /// <summary>
+        /// Answers the next file dialog with the given path, pressing its OK button until that
+        /// dialog closes; a later dialog is left alone.
+        /// </summary>
         public static void AnswerFile(FileDialog dialog, string path)
         {
             dialog.FileName = path;
             int ticks = 0;
-            bool seen = false;
+            Form target = null;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
-                if (form == null && seen) timer.Stop();
-                else if (form != null && (seen = true) && ++ticks % 5 == 0) ((IButtonControl)form.AcceptButton).PerformClick();
+                target = target ?? Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
+                if (target == null) return;
+                if (!target.Visible) timer.Stop();
+                else if (++ticks % 5 == 0) ((IButtonControl)target.AcceptButton).PerformClick();
             };
             timer.Start();
         }
