@@ -130,7 +130,7 @@ namespace ImageMaker.Tests
     }
 
     /// <summary>The designer's text type, which the text box resets when it opens.</summary>
-    public class DesignRules
+    public class DesignRules : IClassFixture<GlyphFolder>
     {
         [Fact]
         public void NewTextAfterAHollowTextStartsFilled()
@@ -149,6 +149,22 @@ namespace ImageMaker.Tests
                 Ui.Call(design, "alphaBlendTextBox1_Enter", null, EventArgs.Empty);
                 Assert.Equal(0, type.SelectedIndex);
                 design.Hide();
+            }
+        }
+
+        [Fact]
+        public void JobWithoutDesignReopensAsItsPictureAndFields()
+        {
+            Ui.BlankCard("R");
+            JetPrinterImageMaker.fileParametersStruct job = Cards.Job("plain", 400, true);
+            job.ProdDateX = 20;
+            using (frmDesign design = new frmDesign(0, job))
+            {
+                System.Collections.Generic.List<Objects> objects = Ui.Get<System.Collections.Generic.List<Objects>>(design, "objectList");
+                Assert.Equal(new[] { ObjectsEnm.Image, ObjectsEnm.ProdDate }, objects.Select(o => o.Object).ToArray());
+                Assert.Equal(new Rectangle(0, 0, 400, 128), objects[0].Region);
+                Assert.Equal(new[] { 20, 40, 1, 2, 7 }, new[] { objects[1].StartPoint.X, objects[1].StartPoint.Y, objects[1].FontIndex, objects[1].FontSizeIndex, objects[1].Format });
+                Assert.False(Ui.Get<Telerik.WinControls.UI.RadButtonElement>(design, "radButtonProdDate").Enabled);
             }
         }
     }
