@@ -8,10 +8,6 @@ using JetPrinterImageMaker;
 namespace ImageMaker.Tests
 {
     /// <summary>
-    /// Reaches the forms' private members, answers modal dialogs from a timer on the thread
-    /// that shows them, and makes card images for the card stand-in.
-    /// </summary>
-    /// <summary>
     /// The program draws the printed fields from Fonts beside its own start path, which under
     /// the test host is the host's folder: the glyphs of the build output are linked there.
     /// </summary>
@@ -21,18 +17,17 @@ namespace ImageMaker.Tests
 
         public GlyphFolder()
         {
-            if (!Directory.Exists(link))
-                System.Diagnostics.Process.Start("ln", "-s \"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Fonts") + "\" \"" + link + "\"").WaitForExit();
-            else link = null;
+            // -f replaces a link that a stopped run left behind.
+            System.Diagnostics.Process.Start("ln", "-sfn \"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Fonts") + "\" \"" + link + "\"").WaitForExit();
         }
 
-        public void Dispose()
-        {
-            if (link != null)
-                File.Delete(link);
-        }
+        public void Dispose() => File.Delete(link);
     }
 
+    /// <summary>
+    /// Reaches the forms' private members, answers modal dialogs from a timer on the thread
+    /// that shows them, and makes card images for the card stand-in.
+    /// </summary>
     static class Ui
     {
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
