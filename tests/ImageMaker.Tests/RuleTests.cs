@@ -73,14 +73,21 @@ namespace ImageMaker.Tests
     {
         static object Image(string method, params object[] args) => Ui.Call(Ui.Type("Omega.myImage"), method, args);
 
+        /// <summary>A one-row picture whose row holds the given bytes.</summary>
+        static Bitmap Row(int width, PixelFormat format, params byte[] row)
+        {
+            Bitmap image = new Bitmap(width, 1, format);
+            BitmapData data = image.LockBits(new Rectangle(0, 0, width, 1), ImageLockMode.WriteOnly, format);
+            Marshal.Copy(row, 0, data.Scan0, row.Length);
+            image.UnlockBits(data);
+            return image;
+        }
+
         [Fact]
         public void ThresholdCutsAtHalf()
         {
             // One byte a pixel is read as the grey level itself.
-            Bitmap grey = new Bitmap(2, 1, PixelFormat.Format8bppIndexed);
-            BitmapData data = grey.LockBits(new Rectangle(0, 0, 2, 1), ImageLockMode.WriteOnly, grey.PixelFormat);
-            Marshal.Copy(new byte[] { 127, 128, 0, 0 }, 0, data.Scan0, 4);
-            grey.UnlockBits(data);
+            Bitmap grey = Row(2, PixelFormat.Format8bppIndexed, 127, 128);
             Bitmap bw = (Bitmap)Image("ApplyFilter", grey, BWFilter.Threshold, 0.5);
             Assert.Equal(0, bw.GetPixel(0, 0).R);
             Assert.Equal(255, bw.GetPixel(1, 0).R);
@@ -107,10 +114,7 @@ namespace ImageMaker.Tests
         [Fact]
         public void OneBitPictureReadsMostSignificantBitFirst()
         {
-            Bitmap image = new Bitmap(10, 1, PixelFormat.Format1bppIndexed);
-            BitmapData data = image.LockBits(new Rectangle(0, 0, 10, 1), ImageLockMode.WriteOnly, image.PixelFormat);
-            Marshal.Copy(new byte[] { 0x80, 0x40, 0, 0 }, 0, data.Scan0, 4);
-            image.UnlockBits(data);
+            Bitmap image = Row(10, PixelFormat.Format1bppIndexed, 0x80, 0x40);
             Bitmap bw = (Bitmap)Image("ApplyFilter", image, BWFilter.Threshold, 0.5);
             Assert.Equal(new[] { 0, 255, 255, 255, 255, 255, 255, 255, 255, 0 }, new int[10].Select((_, x) => (int)bw.GetPixel(x, 0).R));
         }
