@@ -351,14 +351,19 @@ namespace ImageMaker
                 f = new frmFileName();
             else
                 f = new frmFileName(currentFileName);
-            DialogResult res = f.ShowDialog();
+            DialogResult res;
             saveFileName = string.Empty;
+            using (f)
+            {
+                res = f.ShowDialog();
+                if (res == DialogResult.OK)
+                    saveFileName = f.FileName;
+            }
             if (res == DialogResult.OK)
             {
-                saveFileName = f.FileName;
                 // Collecting parameters
                 currentFileParameters = new fileParametersStruct();
-                currentFileParameters.fileName = f.FileName;
+                currentFileParameters.fileName = saveFileName;
                 currentFileParameters.ImageWidth = imageWidth;
 
                 // All flags are cleared first, so a type with no object on the canvas is saved as
@@ -505,8 +510,8 @@ namespace ImageMaker
             // timer2 is paused while the modal cost dialog is open. The cost is recalculated
             // afterwards because the dialog may have changed the settings.
             timer2.Stop();
-            frmPrintCost f = new frmPrintCost();
-            f.ShowDialog();
+            using (frmPrintCost f = new frmPrintCost())
+                f.ShowDialog();
             calculatePrintCost();
             timer2.Start();
         }

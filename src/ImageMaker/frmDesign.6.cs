@@ -63,9 +63,11 @@ namespace ImageMaker
                     // show file chooser
                     if (numbers > 1)
                     {
-                        var frm = new frmReadFileNames(fileNames.ToArray());
-                        myResult = frm.ShowDialog();
-                        SelectedIndex = frm.SelectedIndex;
+                        using (var frm = new frmReadFileNames(fileNames.ToArray()))
+                        {
+                            myResult = frm.ShowDialog();
+                            SelectedIndex = frm.SelectedIndex;
+                        }
                     }
 
                     if (myResult == DialogResult.OK)

@@ -832,17 +832,17 @@ namespace ImageMaker
         {
             try
             {
-                progressDlg = new frmProgressBar(
+                using (progressDlg = new frmProgressBar(
                     ProgressDialogStateEnm.Write,
                     "در حال نوشتن",
-                    myMMCAccess);
+                    myMMCAccess))
                 if (progressDlg.ShowDialog() == DialogResult.OK)
                 {
                     Refresh();
-                    progressDlg = new frmProgressBar(
+                    using (progressDlg = new frmProgressBar(
                         ProgressDialogStateEnm.Verify,
                         "در حال بازخوانی",
-                        myMMCAccess);
+                        myMMCAccess))
                     if (progressDlg.ShowDialog() == DialogResult.OK)
                     {
                         Refresh();

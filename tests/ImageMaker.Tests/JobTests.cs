@@ -91,16 +91,24 @@ namespace ImageMaker.Tests
             using (frmFiles files = new frmFiles(mmc))
             {
                 Objects date = new Objects();
+                List<Form> dialogs = new List<Form>();
                 Ui.Answer<frmDesign>(design =>
                 {
                     Ui.Call(design, "addLineObject", new Point(10, 20), new Point(60, 20), 3, true);
                     Ui.Call(design, "addTextObject", "Hi", new Font(FontFamily.GenericSansSerif, 20), new Point(100, 10), true);
                     Ui.Call(design, "radButtonProdDate_Click", Ui.Get<object>(design, "radButtonProdDate"), EventArgs.Empty);
                     date = Ui.Get<List<Objects>>(design, "objectList").Single(o => o.Object == ObjectsEnm.ProdDate);
-                    Ui.Answer<frmFileName>(name => { Ui.Get<TextBox>(name, "txtFileName").Text = "new job"; Ui.Click(name, "btnOK"); });
+                    Ui.Answer<frmPrintCost>(cost => { dialogs.Add(cost); Ui.Click(cost, "btnCancel"); });
+                    Ui.Call(design, "btnPrintCostDlg_Click", null, EventArgs.Empty);
+                    Ui.Answer<frmFileName>(name => { dialogs.Add(name); Ui.Get<TextBox>(name, "txtFileName").Text = "new job"; Ui.Click(name, "btnOK"); });
                     Ui.Click(design, "btnOK");
                 });
                 Ui.Call(files, "btnNew_Click", null, EventArgs.Empty);
+                // Under Mono a dialog left to the finalizer can take the program down with it.
+                Assert.Equal(new[] { true, true }, dialogs.Select(d => d.IsDisposed));
+                dialogs.Clear();
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
 
                 fileParametersStruct job = mmc.ReadFile(0);
                 Assert.Equal("new job", job.fileName);
@@ -228,8 +236,10 @@ namespace ImageMaker.Tests
             using (frmDesign design = new frmDesign(0))
             {
                 Ui.AnswerFile(Ui.Get<FileDialog>(design, "openFileDialog1"), path);
-                Ui.Answer<frmReadFileNames>(pick => { Ui.Get<ListBox>(pick, "lstFileNames").SelectedIndex = 1; Ui.Click(pick, "btnOK"); });
+                frmReadFileNames picker = null;
+                Ui.Answer<frmReadFileNames>(pick => { picker = pick; Ui.Get<ListBox>(pick, "lstFileNames").SelectedIndex = 1; Ui.Click(pick, "btnOK"); });
                 Ui.Call(design, "radButtonLoad_Click", null, EventArgs.Empty);
+                Assert.True(picker.IsDisposed);
                 Assert.Equal(90, Assert.Single(Ui.Get<List<Objects>>(design, "objectList")).EndPoint.X);
                 Assert.Equal(700m, Ui.Get<RadSpinElement>(design, "spinImageWidth").Value);
             }
