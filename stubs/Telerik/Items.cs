@@ -4,6 +4,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.UI.Data;
@@ -163,9 +164,12 @@ namespace Telerik.WinControls.UI
             box.ValueChanged += (s, e) =>
             {
                 if (syncing) return;
-                try { Value = box.Value; } catch (ArgumentOutOfRangeException) { }
+                Value = box.Value;
                 Sync();
             };
+            // Mono docks the text box before the up/down buttons, so it runs on under them:
+            // in front, it fills only the room the buttons leave.
+            box.Controls.OfType<TextBox>().First().BringToFront();
             return box;
         }
         private void Sync()
@@ -182,8 +186,8 @@ namespace Telerik.WinControls.UI
             get => value;
             set
             {
-                if (value < minValue || value > maxValue)
-                    throw new ArgumentOutOfRangeException(nameof(Value), value, "Value is outside MinValue..MaxValue");
+                // A value outside MinValue..MaxValue takes the nearest bound.
+                value = Math.Max(minValue, Math.Min(maxValue, value));
                 if (value == this.value) return;
                 ValueChangingEventArgs args = new ValueChangingEventArgs(value);
                 ValueChanging?.Invoke(this, args);

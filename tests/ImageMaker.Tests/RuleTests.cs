@@ -4,6 +4,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Windows.Forms;
 using JetPrinterImageMaker;
 using Omega;
 using System.Linq;
@@ -152,6 +153,25 @@ namespace ImageMaker.Tests
                 Ui.Get<ZBobb.AlphaBlendTextBox>(design, "alphaBlendTextBox1").Visible = true;
                 Ui.Call(design, "alphaBlendTextBox1_Enter", null, EventArgs.Empty);
                 Assert.Equal(0, type.SelectedIndex);
+                design.Hide();
+            }
+        }
+
+        [Fact]
+        public void LineDraggedPastTheLeftEdgeShowsItsStartAsZero()
+        {
+            using (frmDesign design = new frmDesign(0))
+            {
+                design.Show();
+                Ui.Call(design, "addLineObject", new Point(20, 60), new Point(120, 60), 3, true);
+                Action<string, MouseButtons, int> mouse = (handler, button, x) =>
+                    Ui.Call(design, "pnControls_Mouse" + handler, null, new MouseEventArgs(button, 1, x, 60, 0));
+                mouse("Move", MouseButtons.None, 50);
+                mouse("Down", MouseButtons.Left, 50);
+                mouse("Move", MouseButtons.Left, -80);
+                mouse("Up", MouseButtons.Left, -80);
+                Assert.Equal(-110, Ui.Get<System.Collections.Generic.List<Objects>>(design, "objectList")[0].StartPoint.X);
+                Assert.Equal(0m, Ui.Get<Telerik.WinControls.UI.RadSpinElement>(design, "spinLineStartX").Value);
                 design.Hide();
             }
         }
