@@ -15,18 +15,23 @@ namespace ImageMaker
     {
         public Bitmap bmp;
         private readonly BarcodeFormat[] formats;
-        private readonly int codeHeight;
+        private readonly int codeWidth, codeHeight;
 
         public frmBarcode()
             : this(new BarcodeFormat[] { BarcodeFormat.CODE_128, BarcodeFormat.CODE_39, BarcodeFormat.CODE_93, BarcodeFormat.EAN_13, BarcodeFormat.EAN_8,
-                BarcodeFormat.UPC_A, BarcodeFormat.UPC_E, BarcodeFormat.ITF, BarcodeFormat.CODABAR, BarcodeFormat.MSI, BarcodeFormat.PLESSEY }, 100)
+                BarcodeFormat.UPC_A, BarcodeFormat.UPC_E, BarcodeFormat.ITF, BarcodeFormat.CODABAR, BarcodeFormat.MSI, BarcodeFormat.PLESSEY }, 1, 100)
         {
         }
 
-        protected frmBarcode(BarcodeFormat[] formats, int codeHeight)
+        /// <summary>
+        /// The writer makes the code at least codeWidth x codeHeight, in whole pixels a module:
+        /// a width of 1 leaves a 1-D code as narrow as its bars.
+        /// </summary>
+        protected frmBarcode(BarcodeFormat[] formats, int codeWidth, int codeHeight)
         {
             InitializeComponent();
             this.formats = formats;
+            this.codeWidth = codeWidth;
             this.codeHeight = codeHeight;
             foreach (BarcodeFormat f in formats)
                 cmbFormat.Items.Add(f.ToString());
@@ -39,7 +44,7 @@ namespace ImageMaker
             {
                 BarcodeWriter writer = new BarcodeWriter();
                 writer.Format = formats[cmbFormat.SelectedIndex];
-                writer.Options = new EncodingOptions { Height = codeHeight, Width = 1, Margin = 2, PureBarcode = true };
+                writer.Options = new EncodingOptions { Height = codeHeight, Width = codeWidth, Margin = 2, PureBarcode = true };
                 Bitmap code = writer.Write(txtData.Text);
                 if (code.Height > 128)
                 {

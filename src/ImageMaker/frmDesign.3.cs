@@ -474,7 +474,11 @@ namespace ImageMaker
             this.objectList.Add(thisObject);
             if (invalidate)
             {
-                this.pnControls.Invalidate(thisObject.Region);
+                // The region of a line may be empty or upside down: the area drawn is the box
+                // around both ends, widened by the pen.
+                Rectangle area = Rectangle.FromLTRB(Math.Min(start.X, end.X), Math.Min(start.Y, end.Y), Math.Max(start.X, end.X), Math.Max(start.Y, end.Y));
+                area.Inflate(lineWidth, lineWidth);
+                this.pnControls.Invalidate(area);
             }
             this.calculatePrintCost();
             return this.objectList.Count - 1;

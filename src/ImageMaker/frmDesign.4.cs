@@ -599,7 +599,8 @@ namespace ImageMaker
         }
         private void radDropDownListFontSize_SelectedIndexChanged(object sender, PositionChangedEventArgs e)
         {
-            changeFont();
+            if (flgSpinEventEnable)
+                changeFont();
         }
         /// <summary>
         /// Enter applies a typed size through the same path as picking one from the list.
@@ -611,7 +612,8 @@ namespace ImageMaker
         }
         private void radDropDownListFont_SelectedIndexChanged(object sender, PositionChangedEventArgs e)
         {
-            changeFont();
+            if (flgSpinEventEnable)
+                changeFont();
         }
         private void fontTextBox_KeyDown(object sender, KeyEventArgs e)
         {

@@ -590,9 +590,11 @@ namespace ImageMaker
             else
                 cost *= (ImageMaker.Properties.Settings.Default.DarkenScaleIndex - 1);
 
-            // The nozzle term is added after the darkness scaling, so darkness never scales it;
-            // 128 is the image height used everywhere in this form.
-            cost += ImageMaker.Properties.Settings.Default.NozzleShotCnt * ImageMaker.Properties.Settings.Default.NozzleShotNo * (double)ImageMaker.Properties.Settings.Default.ColorPerPixel * 1e-9 * 128;
+            // The nozzle shots' ink is priced as the image's ink and added after the darkness
+            // scaling, so darkness never scales it; 128 is the image height used everywhere in
+            // this form.
+            cost += ImageMaker.Properties.Settings.Default.NozzleShotCnt * ImageMaker.Properties.Settings.Default.NozzleShotNo * (double)ImageMaker.Properties.Settings.Default.ColorPerPixel * 1e-9 * 128
+                * ImageMaker.Properties.Settings.Default.ColorPackCost / ImageMaker.Properties.Settings.Default.ColorPackVolume;
             lblPrintCost.Text = cost.ToString("F2") + " تومان";
 
         }

@@ -111,6 +111,7 @@ namespace ImageMaker
 
                         currentFileName = fileNames[SelectedIndex];
                         this.SelectedControlIndex = -1;
+                        showObjects();
 
                     }
 
@@ -418,12 +419,14 @@ namespace ImageMaker
                     }
 
                     // مقدار جدید برای عرض تصویر
+                    decimal oldWidth = this.spinImageWidth.Value;
                     this.flgSpinEventEnable = false;
                     this.spinImageWidth.Value = this.spinImageWidth.Value + fs.WidthChange;
                     this.flgSpinEventEnable = true;
 
                     // انتقال یورودیهای متغییر
-                    if (fs.Aligment == frmImageSize.Sign.ps) // سمت چپ
+                    // The objects move only when ValueChanging let the new width through.
+                    if (fs.Aligment == frmImageSize.Sign.ps && this.spinImageWidth.Value != oldWidth) // سمت چپ
                     {
                         Objects obj;
                         if (this.objectList != null)

@@ -84,6 +84,18 @@ namespace ImageMaker
                     addPriceObject(new Point(fps.PriceX, fps.PriceY), false);
                 }
             }
+            showObjects();
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Shows a design that was read in: sets the variable-field buttons from its objects,
+        /// repaints the canvas and prices it.
+        /// </summary>
+        private void showObjects()
+        {
+            radButtonProdDate.Enabled = radButtonExpDate.Enabled = radButtonSerial.Enabled = radButtonShift.Enabled = radButtonPrice.Enabled = true;
             // Each variable field may be placed once, so the add buttons of those present are off.
             foreach (Objects obj in objectList)
             {
@@ -99,8 +111,6 @@ namespace ImageMaker
             pnControls.Invalidate();
             calculatePrintCost();
         }
-
-        #endregion
 
         /// <summary>
         /// Builds the form, creates the spins and fills the lists. The list indexes are the codes

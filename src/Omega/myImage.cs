@@ -227,19 +227,25 @@ namespace Omega
                     int error = old - value;
 
                     if(j + 1 < size.Width)
-                    data[j + 1, i] = (byte)(data[j + 1, i] + 0.4375 * error);
+                    data[j + 1, i] = addError(data[j + 1, i], 0.4375 * error);
 
                     if(j - 1 >= 0 && i + 1 < size.Height)
-                    data[j - 1, i + 1] = (byte)(data[j - 1, i + 1] + 0.1875 * error);
+                    data[j - 1, i + 1] = addError(data[j - 1, i + 1], 0.1875 * error);
 
                     if(i + 1 < size.Height)
-                    data[j, i + 1] = (byte)(data[j, i + 1] + 0.3125 * error);
+                    data[j, i + 1] = addError(data[j, i + 1], 0.3125 * error);
 
                     if(j + 1 < size.Width && i + 1 < size.Height)
-                    data[j + 1, i + 1] = (byte)(data[j + 1, i + 1] + 0.0625 * error);
+                    data[j + 1, i + 1] = addError(data[j + 1, i + 1], 0.0625 * error);
                 }
             }
             return data;
+        }
+
+        /// <summary>A grey level with its share of the error added, kept within 0..255.</summary>
+        static private byte addError(byte grey, double error)
+        {
+            return (byte)Math.Max(0, Math.Min(255, grey + error));
         }
 
         static public byte[] ImageToArray(Bitmap bmp)

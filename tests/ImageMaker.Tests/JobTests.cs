@@ -229,12 +229,15 @@ namespace ImageMaker.Tests
                     f.Serialize(s, o);
                 fileParametersStruct second = (fileParametersStruct)saved.Last();
                 second.ImageWidth = 700;
-                foreach (object o in new object[] { 1, new Bitmap(5, 5), Cards.Line(7, 7, 90, 9), second })
+                Objects thick = Cards.Line(7, 7, 90, 9);
+                thick.LineWidth = 20;
+                foreach (object o in new object[] { 1, new Bitmap(5, 5), thick, second })
                     f.Serialize(s, o);
             }
 
             using (frmDesign design = new frmDesign(0))
             {
+                Ui.Call(design, "radButtonProdDate_Click", Ui.Get<object>(design, "radButtonProdDate"), EventArgs.Empty);
                 Ui.AnswerFile(Ui.Get<FileDialog>(design, "openFileDialog1"), path);
                 frmReadFileNames picker = null;
                 Ui.Answer<frmReadFileNames>(pick => { picker = pick; Ui.Get<ListBox>(pick, "lstFileNames").SelectedIndex = 1; Ui.Click(pick, "btnOK"); });
@@ -242,6 +245,11 @@ namespace ImageMaker.Tests
                 Assert.True(picker.IsDisposed);
                 Assert.Equal(90, Assert.Single(Ui.Get<List<Objects>>(design, "objectList")).EndPoint.X);
                 Assert.Equal(700m, Ui.Get<RadSpinElement>(design, "spinImageWidth").Value);
+                // The loaded design shows its own cost, and its production date may be placed.
+                Assert.True(Ui.Get<RadButtonElement>(design, "radButtonProdDate").Enabled);
+                string cost = Ui.Get<RadLabel>(design, "lblPrintCost").Text;
+                Ui.Call(design, "calculatePrintCost");
+                Assert.Equal(Ui.Get<RadLabel>(design, "lblPrintCost").Text, cost);
             }
         }
 
@@ -273,15 +281,16 @@ namespace ImageMaker.Tests
         }
 
         [Theory]
-        [InlineData(false, "12345678")]
-        [InlineData(true, "QR data 1")]
-        public void BarcodeDecodesBackToTheData(bool twoDimensional, string data)
+        [InlineData(false, "12345678", 100)]
+        [InlineData(true, "IMG-2D-42", 84)] // 21 modules of 4 pixels
+        public void BarcodeDecodesBackToTheData(bool twoDimensional, string data, int codeHeight)
         {
             using (frmBarcode form = twoDimensional ? new frm2DBarcode() : new frmBarcode())
             {
                 Ui.Answer<frmBarcode>(f => { Ui.Get<TextBox>(f, "txtData").Text = data; Ui.Click(f, "btnOK"); });
                 Assert.Equal(DialogResult.OK, form.ShowDialog());
-                Assert.InRange(form.bmp.Height, 1, 128);
+                int[] rows = Enumerable.Range(0, form.bmp.Height).Where(y => Enumerable.Range(0, form.bmp.Width).Any(x => form.bmp.GetPixel(x, y).R == 0)).ToArray();
+                Assert.Equal(codeHeight, rows.Last() - rows.First() + 1);
                 Assert.Equal(data, new BarcodeReader().Decode(form.bmp).Text);
             }
         }
@@ -304,6 +313,8 @@ namespace ImageMaker.Tests
         {
             var settings = Ui.Get<System.Configuration.ApplicationSettingsBase>(Ui.Type("ImageMaker.Properties.Settings"), "Default");
             double packCost = (double)settings["ColorPackCost"];
+            settings["NozzleShotCnt"] = 1000;
+            settings["NozzleShotNo"] = 100;
             using (frmDesign design = new frmDesign(0))
             {
                 Ui.Call(design, "addLineObject", new Point(10, 20), new Point(600, 90), 8, true);
@@ -319,7 +330,11 @@ namespace ImageMaker.Tests
                     Assert.True(single > 0);
                     Assert.Equal(2 * single, cost(2e6), 1);
                 }
-                finally { settings["ColorPackCost"] = packCost; }
+                finally
+                {
+                    settings["ColorPackCost"] = packCost;
+                    settings["NozzleShotCnt"] = settings["NozzleShotNo"] = 0;
+                }
             }
         }
 
@@ -345,6 +360,14 @@ namespace ImageMaker.Tests
                 change(-30, false);
                 Assert.Equal(1020m, Ui.Get<RadSpinElement>(design, "spinImageWidth").Value);
                 Assert.Equal(60, Ui.Get<List<Objects>>(design, "objectList")[0].StartPoint.X);
+
+                // A shrink that would cut a printed field is refused, and then nothing moves.
+                Ui.Call(design, "radButtonProdDate_Click", Ui.Get<object>(design, "radButtonProdDate"), EventArgs.Empty);
+                Ui.Get<RadSpinElement>(design, "spinProdDateX").Value = 500;
+                Ui.AnswerMessage(DialogResult.OK);
+                change(-500, true);
+                Assert.Equal(1020m, Ui.Get<RadSpinElement>(design, "spinImageWidth").Value);
+                Assert.Equal(new[] { 60, 500 }, Ui.Get<List<Objects>>(design, "objectList").Select(o => o.StartPoint.X));
             }
         }
     }

@@ -95,6 +95,15 @@ namespace ImageMaker.Tests
         }
 
         [Fact]
+        public void HalftoneKeepsSolidBlackAndWhite()
+        {
+            // Light grey hands a negative error on to the black beside it, dark grey a positive
+            // one to the white.
+            Bitmap bw = (Bitmap)Image("ApplyFilter", Row(4, PixelFormat.Format8bppIndexed, 192, 0, 64, 255), BWFilter.Halftone, 0.5);
+            Assert.Equal(new[] { 255, 0, 0, 255 }, new int[4].Select((_, x) => (int)bw.GetPixel(x, 0).R));
+        }
+
+        [Fact]
         public void CardBitsRunDownEachColumn()
         {
             Bitmap image = new Bitmap(3, 3, PixelFormat.Format24bppRgb);
@@ -158,6 +167,26 @@ namespace ImageMaker.Tests
         }
 
         [Fact]
+        public void NewHorizontalLineIsDrawnAtOnce()
+        {
+            using (frmDesign design = new frmDesign(0))
+            {
+                design.Show();
+                Application.DoEvents();
+                Ui.Call(design, "addLineObject", new Point(10, 60), new Point(200, 60), 3, true);
+                Application.DoEvents();
+                Control canvas = Ui.Get<Control>(design, "pnControls");
+                using (Bitmap screen = new Bitmap(1, 1))
+                {
+                    using (Graphics g = Graphics.FromImage(screen))
+                        g.CopyFromScreen(canvas.PointToScreen(new Point(100, 60)), Point.Empty, screen.Size);
+                    Assert.Equal(Color.Black.ToArgb(), screen.GetPixel(0, 0).ToArgb());
+                }
+                design.Hide();
+            }
+        }
+
+        [Fact]
         public void LineDraggedPastTheLeftEdgeShowsItsStartAsZero()
         {
             using (frmDesign design = new frmDesign(0))
@@ -172,6 +201,23 @@ namespace ImageMaker.Tests
                 mouse("Up", MouseButtons.Left, -80);
                 Assert.Equal(-110, Ui.Get<System.Collections.Generic.List<Objects>>(design, "objectList")[0].StartPoint.X);
                 Assert.Equal(0m, Ui.Get<Telerik.WinControls.UI.RadSpinElement>(design, "spinLineStartX").Value);
+                design.Hide();
+            }
+        }
+
+        [Fact]
+        public void ReselectingATextKeepsItsFont()
+        {
+            using (frmDesign design = new frmDesign(0))
+            {
+                design.Show();
+                FontStyle style = FontStyle.Bold | FontStyle.Italic | FontStyle.Underline;
+                int hello = (int)Ui.Call(design, "addTextObject", "Hello", new Font(FontFamily.GenericSansSerif, 28, style), new Point(10, 10), true);
+                int world = (int)Ui.Call(design, "addTextObject", "World", new Font(FontFamily.GenericSerif, 12), new Point(300, 10), true);
+                Ui.Call(design, "set_SelectedControlIndex", world);
+                Ui.Call(design, "set_SelectedControlIndex", hello);
+                Font font = Ui.Get<System.Collections.Generic.List<Objects>>(design, "objectList")[hello].Font;
+                Assert.Equal(new object[] { FontFamily.GenericSansSerif.Name, 28f, style }, new object[] { font.FontFamily.Name, font.Size, font.Style });
                 design.Hide();
             }
         }
