@@ -454,7 +454,7 @@ namespace ImageMaker
                 // The temp file is keyed by currentFileIndex. It holds the object count, then the
                 // bitmap, then each object, and a reader must follow this order.
                 string tempFileName = Path.GetTempPath() + @"\omg" + currentFileIndex.ToString() + ".tmp";
-                Stream s = File.OpenWrite(tempFileName);
+                Stream s = File.Create(tempFileName);
                 BinaryFormatter f = new BinaryFormatter();
                 f.Serialize(s, objectList.Count);
                 f.Serialize(s, bmp);
@@ -642,7 +642,7 @@ namespace ImageMaker
             {
                 if (saveFile(out bmp, out saveFileName) == DialogResult.OK)
                 {
-                    Stream s = File.OpenWrite(saveFileDialog1.FileName);
+                    Stream s = File.Create(saveFileDialog1.FileName);
                     BinaryFormatter f = new BinaryFormatter();
                     // Layout: an integer 1, the name, the object count, the bitmap, each object,
                     // then the parameter struct. Unlike the temp file, it starts with the integer

@@ -1003,6 +1003,8 @@ namespace ImageMaker
                             File.Move(f1, f2);
                     }
                     btnSaveOnSD.Enabled = true;
+                    // The list is below the job limit again.
+                    btnNew.Enabled = true;
                     if (radGridView1.Rows.Count == 0)
                     {
                         btnChange.Enabled = false;
@@ -1042,7 +1044,7 @@ namespace ImageMaker
                     }
                     if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                     {
-                        Stream mainStream = File.OpenWrite(saveFileDialog1.FileName);
+                        Stream mainStream = File.Create(saveFileDialog1.FileName);
                         BinaryFormatter mainBf = new BinaryFormatter();
                         mainBf.Serialize(mainStream, counters.Count);
                         for (int i = 0; i < counters.Count; i++)
@@ -1129,7 +1131,7 @@ namespace ImageMaker
                     {
                         string newpath = Path.GetTempPath() + "\\omg" + radGridView1.RowCount + ".tmp";
                         bf = new BinaryFormatter();
-                        s = File.OpenWrite(newpath);
+                        s = File.Create(newpath);
                         objectsOnPicture = new List<Objects>();
                         int n = (int)mainBf.Deserialize(mainStream);
                         Bitmap t = (Bitmap)mainBf.Deserialize(mainStream);
@@ -1143,6 +1145,10 @@ namespace ImageMaker
                         {
                             bf.Serialize(s, t2);
                         }
+                        // Closed before the row is added: the first row of an empty grid is
+                        // selected at once, and showPicture then reads this file.
+                        s.Close();
+                        s.Dispose();
                         fileParametersStruct fps = (fileParametersStruct)mainBf.Deserialize(mainStream);
                         myMMCAccess.WriteFile(fps);
                         {
@@ -1182,8 +1188,6 @@ namespace ImageMaker
                                 image4
                                 );
                         }
-                        s.Close();
-                        s.Dispose();
                         t.Dispose();
                     }
                     mainStream.Close();
@@ -1314,6 +1318,7 @@ namespace ImageMaker
                 myMMCAccess.DeleteAllFile();
                 btnChange.Enabled = false;
                 btnSaveOnSD.Enabled = true;
+                btnNew.Enabled = true;
 
                 pictureBox1.Image = null;
                 pictureBox1.Width = 0;

@@ -47,9 +47,23 @@ namespace ImageMaker.Tests
                 f.Deserialize(s);
                 for (int i = 0; i < n; i++)
                     list.Add((Objects)f.Deserialize(s));
+                Xunit.Assert.Equal(s.Length, s.Position);
             }
             return list;
         }
+
+        /// <summary>Every object serialized in a file, to its very end.</summary>
+        public static List<object> ReadAll(string path)
+        {
+            List<object> all = new List<object>();
+            using (Stream s = File.OpenRead(path))
+                while (s.Position < s.Length)
+                    all.Add(new BinaryFormatter().Deserialize(s));
+            return all;
+        }
+
+        /// <summary>Leaves a file longer than any design, as an older, larger one would.</summary>
+        public static void Stale(string path) => File.WriteAllBytes(path, new byte[20000]);
 
         public static Objects Line(int x0, int y0, int x1, int y1) =>
             new Objects { Object = ObjectsEnm.Line, StartPoint = new Point(x0, y0), EndPoint = new Point(x1, y1), LineWidth = 3 };

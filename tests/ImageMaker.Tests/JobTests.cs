@@ -88,6 +88,7 @@ namespace ImageMaker.Tests
         public void NewJobGivesTheCardParametersOfItsDesign()
         {
             MMCAccess mmc = Ui.BlankCard("M");
+            Cards.Stale(Cards.TempDesign(0));
             using (frmFiles files = new frmFiles(mmc))
             {
                 Objects date = new Objects();
@@ -174,10 +175,34 @@ namespace ImageMaker.Tests
         }
 
         [Fact]
+        public void NewComesBackWhenTheListDropsBelowTheLimit()
+        {
+            MMCAccess mmc = Ui.BlankCard("P");
+            using (frmFiles files = FilesWith(mmc, Enumerable.Range(0, 71).Select(i => Cards.Job("job" + i, 10, false)).ToArray()))
+            {
+                RadButtonElement btnNew = Ui.Get<RadButtonElement>(files, "btnNew");
+                foreach (string delete in new[] { "btnDelete_Click", "btnDeleteAll_Click" })
+                {
+                    Ui.Answer<frmDesign>(design =>
+                    {
+                        Ui.Answer<frmFileName>(name => { Ui.Get<TextBox>(name, "txtFileName").Text = "last"; Ui.Click(name, "btnOK"); });
+                        Ui.Click(design, "btnOK");
+                    });
+                    Ui.Call(files, "btnNew_Click", null, EventArgs.Empty);
+                    Assert.Equal(72, mmc.ReadFileNames().Length);
+                    Assert.False(btnNew.Enabled);
+                    Ui.AnswerMessage(DialogResult.Yes);
+                    Ui.Call(files, delete, null, EventArgs.Empty);
+                    Assert.True(btnNew.Enabled);
+                }
+            }
+        }
+
+        [Fact]
         public void ExportedJobsImportIntoAnotherCard()
         {
             string path = Path.Combine(Path.GetTempPath(), "exported.ojpx");
-            File.Delete(path);
+            Cards.Stale(path);
             MMCAccess mmc = Ui.BlankCard("E");
             Cards.WriteDesign(0, Cards.Line(1, 1, 50, 1));
             Cards.WriteDesign(1, Cards.Line(2, 2, 60, 2), Cards.Line(3, 3, 70, 3));
@@ -186,13 +211,18 @@ namespace ImageMaker.Tests
                 RadGridView grid = Ui.Get<RadGridView>(files, "radGridView1");
                 grid.Rows[0].IsSelected = grid.Rows[1].IsSelected = true;
                 Ui.AnswerFile(Ui.Get<FileDialog>(files, "saveFileDialog1"), path);
-                Ui.AnswerMessage(DialogResult.OK);
+                Ui.AnswerMessage(DialogResult.Yes, DialogResult.OK); // overwrite, then done
                 Ui.Call(files, "btnExport_Click", null, EventArgs.Empty);
             }
+            // The count, two names, and for each job its object count, picture, objects and parameters.
+            Assert.Equal(12, Cards.ReadAll(path).Count);
 
+            // Into an empty list, whose first row is selected and shown as soon as it is added.
             MMCAccess other = Ui.BlankCard("F");
+            Cards.Stale(Cards.TempDesign(0));
             using (frmFiles files = new frmFiles(other))
             {
+                files.Show();
                 Ui.AnswerFile(Ui.Get<FileDialog>(files, "openFileDialog1"), path);
                 Ui.AnswerMessage(DialogResult.OK);
                 Ui.Call(files, "btnImport_Click", null, EventArgs.Empty);
@@ -200,6 +230,8 @@ namespace ImageMaker.Tests
                 Assert.Equal(new[] { 120, 240 }, new[] { other.ReadFile(0).ImageWidth, other.ReadFile(1).ImageWidth });
                 Assert.Equal(new[] { 50 }, Cards.ReadDesign(0).Select(o => o.EndPoint.X));
                 Assert.Equal(new[] { 60, 70 }, Cards.ReadDesign(1).Select(o => o.EndPoint.X));
+                Assert.Equal(2, Ui.Get<RadGridView>(files, "radGridView1").RowCount);
+                files.Hide();
             }
         }
 
@@ -207,21 +239,19 @@ namespace ImageMaker.Tests
         public void DesignFileSavesAndLoadsThePickedJob()
         {
             string path = Path.Combine(Path.GetTempPath(), "design.ojpx");
-            File.Delete(path);
+            Cards.Stale(path);
             using (frmDesign design = new frmDesign(0))
             {
                 Ui.Call(design, "addLineObject", new Point(10, 20), new Point(60, 20), 3, true);
                 Ui.AnswerFile(Ui.Get<FileDialog>(design, "saveFileDialog1"), path);
+                Ui.AnswerMessage(DialogResult.Yes); // overwrite
                 Ui.Answer<frmFileName>(name => { Ui.Get<TextBox>(name, "txtFileName").Text = "saved"; Ui.Click(name, "btnOK"); });
                 Ui.Call(design, "radButtonSave_Click", null, EventArgs.Empty);
             }
 
             // A second job is appended in the layout of a file with several jobs.
             var f = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-            List<object> saved = new List<object>();
-            using (Stream s = File.OpenRead(path))
-                while (s.Position < s.Length)
-                    saved.Add(f.Deserialize(s));
+            List<object> saved = Cards.ReadAll(path);
             Assert.Equal("saved", saved[1]);
             using (Stream s = File.Create(path))
             {

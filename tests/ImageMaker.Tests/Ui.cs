@@ -76,9 +76,15 @@ namespace ImageMaker.Tests
 
         public static void Answer<T>(Action<T> act) where T : Form => Answer(f => f is T, f => act((T)f));
 
-        /// <summary>Answers the next message box with the given button.</summary>
-        public static void AnswerMessage(DialogResult result) =>
-            Answer(f => f.GetType().Name.Contains("MessageBox"), f => { f.DialogResult = result; f.Close(); });
+        /// <summary>Answers the next message boxes, one button each, in turn.</summary>
+        public static void AnswerMessage(params DialogResult[] results) =>
+            Answer(f => f.GetType().Name.Contains("MessageBox"), f =>
+            {
+                f.DialogResult = results[0];
+                f.Close();
+                if (results.Length > 1)
+                    AnswerMessage(results.Skip(1).ToArray());
+            });
 
         /// <summary>
         /// Answers the next file dialog with the given path, pressing its OK button until that
