@@ -14,6 +14,15 @@ namespace Omega
             int width = image.Width;
             int height = image.Height;
 
+            // Under 8 bits a pixel the bytes hold packed bits, which loadImage reads as grey
+            // levels of 0 or 255.
+            if (Image.GetPixelFormatSize(image.PixelFormat) < 8)
+            {
+                int bits;
+                Size size;
+                return loadImage(image, out bits, out size).Cast<byte>().Count(grey => grey == 0);
+            }
+
             BitmapData data = image.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.ReadOnly, image.PixelFormat);
             int depth = Image.GetPixelFormatSize(image.PixelFormat) / 8;
             int byteCount = data.Stride;
@@ -150,7 +159,9 @@ namespace Omega
                     {
                         // This branch handles formats under 8 bits per pixel, where the division
                         // gives depth 0. Each row byte holds eight pixels with the most
-                        // significant bit first, and a set bit is read as black.
+                        // significant bit first, and each bit picks a palette entry: a dark entry
+                        // is read as black.
+                        Color[] palette = image.Palette.Entries;
                         int n = (int)Math.Ceiling(width / 8f);
                         for (int j = 0; j < n; j ++)
                         {
@@ -163,7 +174,7 @@ namespace Omega
                                 {
                                     break;
                                 }
-                                if (bit[7 - k])
+                                if (palette[bit[7 - k] ? 1 : 0].GetBrightness() < 0.5f)
                                 {
                                     imageData[j * 8 + k, i] = 0;
                                 }

@@ -124,9 +124,11 @@ namespace ImageMaker.Tests
         [Fact]
         public void OneBitPictureReadsMostSignificantBitFirst()
         {
+            // The default palette has black at index 0 and white at index 1.
             Bitmap image = Row(10, PixelFormat.Format1bppIndexed, 0x80, 0x40);
             Bitmap bw = (Bitmap)Image("ApplyFilter", image, BWFilter.Threshold, 0.5);
-            Assert.Equal(new[] { 0, 255, 255, 255, 255, 255, 255, 255, 255, 0 }, new int[10].Select((_, x) => (int)bw.GetPixel(x, 0).R));
+            Assert.Equal(new[] { 255, 0, 0, 0, 0, 0, 0, 0, 0, 255 }, new int[10].Select((_, x) => (int)bw.GetPixel(x, 0).R));
+            Assert.Equal(8, Image("NumberOfBalckPixels", image));
         }
 
         [Fact]
