@@ -107,6 +107,9 @@ namespace JetPrinterImageMaker
             {
                 try
                 {
+                    // The jobs of an earlier read are dropped first, so the list only ever holds
+                    // jobs of this card.
+                    fileParametes = null;
                     fs = new FileStream(handle, FileAccess.Read);
                     byte[] b = new byte[blockSize];
                     fs.Seek(0, SeekOrigin.Begin);
@@ -115,7 +118,7 @@ namespace JetPrinterImageMaker
                     for ( int i = 0; i < coder.Length; i++)
                     {
                         // If the signature does not match, the method returns with no exception
-                        // and fileParametes stays as it was.
+                        // and the card has no jobs.
                         if (coder[i] != b[i])
                         {
                             fs.Close();
@@ -400,8 +403,9 @@ namespace JetPrinterImageMaker
             }
             else
             {
-                // On an invalid handle the temp copy is neither closed nor deleted.
                 handle.Close();
+                s.Close();
+                File.Delete(tempFileName);
                 d.Invoke(100);
                 return false;
             }
@@ -436,10 +440,11 @@ namespace JetPrinterImageMaker
             // Counts the signature sector plus the two table sectors; each file's sector count
             // already includes its settings sector.
             int noSectors = 2 + 1;
-            foreach (fileParametersStruct f in fileParametes)
-            {
-                noSectors += f.fileNoSectors;
-            }
+            if (fileParametes != null)
+                foreach (fileParametersStruct f in fileParametes)
+                {
+                    noSectors += f.fileNoSectors;
+                }
 
             double percentUnit = 100.0 / noSectors;
 
@@ -658,9 +663,10 @@ namespace JetPrinterImageMaker
         /// </summary>
         public fileParametersStruct[] ReadDataFromFile(string fileName)
         {
+            Stream s = null;
             try
             {
-                Stream s = File.OpenRead(fileName);
+                s = File.OpenRead(fileName);
                 BinaryFormatter bf = new BinaryFormatter();
                 bf.Binder = new FileParametersBinder();
                 int j = (int)bf.Deserialize(s);
@@ -680,6 +686,8 @@ namespace JetPrinterImageMaker
             }
             catch
             {
+                if (s != null)
+                    s.Close();
                 // Any failure, including a type rejected by the binder, comes out as a plain
                 // Exception with no message.
                 throw new Exception();

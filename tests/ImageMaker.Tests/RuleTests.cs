@@ -28,6 +28,8 @@ namespace ImageMaker.Tests
         public void EmptyCardHasNoJobs()
         {
             MMCAccess mmc = Ui.BlankCard("N");
+            // A card written with no jobs reads back with none.
+            mmc.WriteDataOnMMc();
             mmc.ReadDataFromMMc();
             foreach (Action use in new Action[] { () => mmc.ReadFileNames(), () => mmc.ReadFile(0), () => mmc.ReadFile("a"),
                 () => mmc.ChangeFile(Cards.Job("a", 10, false), 0), () => mmc.DeleteFile(0) })
@@ -42,11 +44,13 @@ namespace ImageMaker.Tests
             MMCAccess mmc = Ui.BlankCard("T");
             mmc.WriteFile(Cards.Job("a", 10, false));
             mmc.WriteDataOnMMc();
+            MMCAccess back = new MMCAccess { DriveLetter = "T" };
+            back.ProgressChanged += p => { };
+            // The jobs of a good read don't stand in for the broken card read next.
+            back.ReadDataFromMMc();
             byte[] card = File.ReadAllBytes(Ui.CardPath("T"));
             card[offset] = value;
             File.WriteAllBytes(Ui.CardPath("T"), card);
-            MMCAccess back = new MMCAccess { DriveLetter = "T" };
-            back.ProgressChanged += p => { };
             Assert.Equal("Error while Reading", Assert.Throws<Exception>(() => back.ReadDataFromMMc()).Message);
         }
 
