@@ -524,7 +524,10 @@ namespace ImageMaker
                         // Expands the region by offset on every side; with offset 0 only the
                         // region itself counts.
                         if ((rect.Left - offset <= mX && rect.Right + offset >= mX) && (rect.Top - offset <= mY && rect.Bottom + offset >= mY))
+                        {
+                            g.Dispose();
                             return i;
+                        }
                         break;
                     case ObjectsEnm.Line:
                         Point p1, p2, p3, p4;
@@ -533,18 +536,24 @@ namespace ImageMaker
                         p2 = this.objectList[i].StartPoint;
                         p3 = this.objectList[i].EndPoint;
                         p4 = this.objectList[i].EndPoint;
-                        // A line is hit inside a four-sided band 21 px above and below its end
-                        // points, widened by offset along X. For example, the line
+                        // A line is hit inside a four-sided band 21 px either side of its end
+                        // points, above and below them, or left and right of a steep line,
+                        // widened by offset along the line. For example, the line
                         // (100,50)-(200,50) with offset 0 gives the band (100,29), (200,29),
                         // (200,71), (100,71).
-                        p1.Offset(-offset, -21);
-                        p2.Offset(-offset, 21);
-                        p3.Offset(offset, -21);
-                        p4.Offset(offset, 21);
+                        bool steep = Math.Abs(p3.Y - p1.Y) > Math.Abs(p3.X - p1.X);
+                        p1.Offset(steep ? -21 : -offset, steep ? -offset : -21);
+                        p2.Offset(steep ? 21 : -offset, steep ? -offset : 21);
+                        p3.Offset(steep ? -21 : offset, steep ? offset : -21);
+                        p4.Offset(steep ? 21 : offset, steep ? offset : 21);
                         graphicsPath.AddLines(new Point[] { p1, p3, p4, p2, p1 });
                         Region reg = new Region(graphicsPath);
-                        if (reg.IsVisible(mX, mY, g))
+                        graphicsPath.Dispose();
+                        bool hit = reg.IsVisible(mX, mY, g);
+                        reg.Dispose();
+                        if (hit)
                         {
+                            g.Dispose();
                             return i;
                         }
                         break;
@@ -658,9 +667,9 @@ namespace ImageMaker
         }
         private void pnControls_Paint(object sender, PaintEventArgs e)
         {
+            // The Graphics belongs to the paint event, which disposes it.
             Graphics g = e.Graphics;
             paint(g, true);
-            g.Dispose();
         }
 
         private void pnControls_MouseMove(object sender, MouseEventArgs e)
@@ -858,6 +867,7 @@ namespace ImageMaker
                             {
                                 Graphics g = this.pnControls.CreateGraphics();
                                 Size s = g.MeasureString(this.objectList[this.SelectedControlIndex].Text, this.objectList[this.SelectedControlIndex].Font).ToSize();
+                                g.Dispose();
                                 // Minimum text size is the measured string plus the same 10 px of
                                 // width that addTextObject uses for the region.
                                 this.textMinSize = Size.Add(s, new Size(10, 0));

@@ -437,12 +437,14 @@ namespace ImageMaker
         #region Line
         /// <summary>
         /// This steps down to the largest listed size below the current one. It scans from the end,
-        /// so the list must be in ascending order. Nothing changes at the smallest size, and
-        /// non-numeric text throws.
+        /// so the list must be in ascending order. Nothing changes at the smallest size, nor for
+        /// non-numeric text.
         /// </summary>
         private void radButtonElement7_Click(object sender, EventArgs e)
         {
-            int size = Convert.ToInt32(radDropDownListFontSize.Text);
+            int size;
+            if (!int.TryParse(radDropDownListFontSize.Text, out size))
+                return;
             for (int i = radDropDownListFontSize.Items.Count - 1; i >= 0; i--)
             {
                 if (Convert.ToInt32(radDropDownListFontSize.Items[i].Text) < size)
@@ -454,11 +456,13 @@ namespace ImageMaker
         }
         /// <summary>
         /// This steps up to the first listed size above the current one. Nothing changes at the
-        /// largest size.
+        /// largest size, nor for non-numeric text.
         /// </summary>
         private void radButtonElement6_Click(object sender, EventArgs e)
         {
-            int size = Convert.ToInt32(radDropDownListFontSize.Text);
+            int size;
+            if (!int.TryParse(radDropDownListFontSize.Text, out size))
+                return;
             for (int i = 0; i < radDropDownListFontSize.Items.Count; i++)
             {
                 if (Convert.ToInt32(radDropDownListFontSize.Items[i].Text) > size)
@@ -502,21 +506,21 @@ namespace ImageMaker
                 }
                 if (radToggleButtonElementBold.ToggleState == Telerik.WinControls.Enumerations.ToggleState.On)
                 {
-                    if (fontFamily.IsStyleAvailable(fontStyle))
+                    if (fontFamily.IsStyleAvailable(fontStyle | FontStyle.Bold))
                         fontStyle = fontStyle | FontStyle.Bold;
                     else
                         radToggleButtonElementBold.ToggleState = Telerik.WinControls.Enumerations.ToggleState.Off;
                 }
                 if (radToggleButtonElementItalic.ToggleState == Telerik.WinControls.Enumerations.ToggleState.On)
                 {
-                    if (fontFamily.IsStyleAvailable(fontStyle))
+                    if (fontFamily.IsStyleAvailable(fontStyle | FontStyle.Italic))
                         fontStyle = fontStyle | FontStyle.Italic;
                     else
                         radToggleButtonElementItalic.ToggleState = Telerik.WinControls.Enumerations.ToggleState.Off;
                 }
                 if (radToggleButtonElementUnderlined.ToggleState == Telerik.WinControls.Enumerations.ToggleState.On)
                 {
-                    if (fontFamily.IsStyleAvailable(fontStyle))
+                    if (fontFamily.IsStyleAvailable(fontStyle | FontStyle.Underline))
                         fontStyle = fontStyle | FontStyle.Underline;
                     else
                         radToggleButtonElementUnderlined.ToggleState = Telerik.WinControls.Enumerations.ToggleState.Off;
@@ -542,6 +546,7 @@ namespace ImageMaker
                     Size ssOld = mOld.ToSize();
                     objTemp.Font = currentFont;
                     Size ss = g.MeasureString(objTemp.Text, objTemp.Font).ToSize();
+                    g.Dispose();
                     float wForTextWidth = (float)objTemp.Region.Width / (float)(ssOld.Width + 10);
                     float hForTextWidth = (float)objTemp.Region.Height / (float)ssOld.Height;
                     int w = (int)(wForTextWidth * ss.Width);
@@ -632,6 +637,7 @@ namespace ImageMaker
                 Size ssOld = mOld.ToSize();
                 objTemp.Text = radTextBoxElement.Text;
                 Size ss = g.MeasureString(objTemp.Text, objTemp.Font).ToSize();
+                g.Dispose();
                 // The same scaling is used as for a font change, except that the padding is scaled
                 // along with the text width.
                 float wForTextWidth = (float)objTemp.Region.Width / (float)(ssOld.Width + 10);

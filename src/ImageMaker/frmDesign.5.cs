@@ -374,6 +374,7 @@ namespace ImageMaker
                 currentFileParameters.ShiftIsPrinted = false;
                 currentFileParameters.PriceIsPrinted = false;
 
+                bmp.Dispose();
                 bmp = new Bitmap(imageWidth, 128);
                 Graphics G = Graphics.FromImage(bmp);
                 G.Clear(Color.White);
@@ -534,7 +535,7 @@ namespace ImageMaker
         private bool checkBeInRibbonBar()
         {
             if (spinExpDateX.TextBoxItem.IsFocused || spinExpDateY.TextBoxItem.IsFocused
-                || radDropDownListExpDateFont.IsFocused || radDropDownListExpDateFontSize.IsPopupOpen
+                || radDropDownListExpDateFont.IsPopupOpen || radDropDownListExpDateFontSize.IsPopupOpen
                 || radDropDownListExpDateFormat.IsPopupOpen)
                 return true;
 

@@ -34,7 +34,7 @@ namespace ImageMaker
 
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                Stream myStream;
+                Stream myStream = null;
                 int numbers = 0;
 
                 try
@@ -44,6 +44,7 @@ namespace ImageMaker
 
                     myStream = File.OpenRead(openFileDialog1.FileName);
                     BinaryFormatter formatter = new BinaryFormatter();
+                    formatter.Binder = new DesignFileBinder();
 
                     numbers = (int)formatter.Deserialize(myStream);
 
@@ -72,12 +73,13 @@ namespace ImageMaker
 
                     if (myResult == DialogResult.OK)
                     {
-
+                        // The picked design's objects are shown only once its parameters are read too.
+                        List<Objects> loaded = null;
                         for (var j = 0; j < numbers; j++)
                         {
                             // If selected level, create object list
                             if (j == SelectedIndex)
-                                objectList = new List<Objects>();
+                                loaded = new List<Objects>();
 
 
                             // deserialize number of objects
@@ -93,7 +95,7 @@ namespace ImageMaker
                                 Objects myObject = (Objects)formatter.Deserialize(myStream);
                                 // Add in object list
                                 if (j == SelectedIndex)
-                                    objectList.Add(myObject);
+                                    loaded.Add(myObject);
 
                             }
 
@@ -101,6 +103,7 @@ namespace ImageMaker
                             var parameters = (JetPrinterImageMaker.fileParametersStruct)formatter.Deserialize(myStream);
                             if (j == SelectedIndex)
                             {
+                                objectList = loaded;
                                 currentFileParameters = parameters;
                                 this.spinImageWidth.Value = parameters.ImageWidth;
                             }
@@ -121,6 +124,8 @@ namespace ImageMaker
                 }
                 catch
                 {
+                    if (myStream != null)
+                        myStream.Close();
                     RadMessageBox.Show(this, "امکان بارگذاری وجود ندارد", "", MessageBoxButtons.OK, RadMessageIcon.Error, MessageBoxDefaultButton.Button1, RightToLeft.Yes);
                 }
             }

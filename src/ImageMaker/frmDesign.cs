@@ -228,8 +228,10 @@ namespace ImageMaker
                         {
                             RadMessageBox.Show(this, "نوشته های متغییر باید کاملا در داخل تصویر قرار گیرند\nبرای کاهش طول تصویر می توانید مکان یا سایز نوشته های متغییر را تغییر دهید", "", MessageBoxButtons.OK, RadMessageIcon.Exclamation, MessageBoxDefaultButton.Button1, RightToLeft.Yes);
                             // Cancelling keeps the old width, so ValueChanged does not run and the
-                            // panel and objects stay as they were.
+                            // panel and objects stay as they were. One warning covers every field
+                            // past the edge.
                             e.Cancel = true;
+                            break;
                         }
                 }
             }

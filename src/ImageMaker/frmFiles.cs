@@ -938,6 +938,8 @@ namespace ImageMaker
                     int n = (int)bf.Deserialize(stream);
 
                     Bitmap image = (Bitmap)bf.Deserialize(stream);
+                    if (pictureBox1.Image != null)
+                        pictureBox1.Image.Dispose();
                     pictureBox1.Image = (Image)image;
                     pictureBox1.Width = image.Width;
                 }
@@ -1111,10 +1113,10 @@ namespace ImageMaker
 
         void btnImport_Click(object sender, EventArgs e)
         {
-            Stream s;
+            Stream s = null;
             BinaryFormatter bf;
             List<Objects> objectsOnPicture;
-            Stream mainStream;
+            Stream mainStream = null;
             int counters = 0;
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
@@ -1122,6 +1124,7 @@ namespace ImageMaker
                 {
                     mainStream = File.OpenRead(openFileDialog1.FileName);
                     BinaryFormatter mainBf = new BinaryFormatter();
+                    mainBf.Binder = new DesignFileBinder();
                     counters = (int)mainBf.Deserialize(mainStream);
                     for (int i = 0; i < counters; ++i)
                     {
@@ -1207,6 +1210,10 @@ namespace ImageMaker
                 }
                 catch
                 {
+                    if (s != null)
+                        s.Close();
+                    if (mainStream != null)
+                        mainStream.Close();
                     RadMessageBox.Show(this,
                         "امکان بارگذاری وجود ندارد",
                         "",

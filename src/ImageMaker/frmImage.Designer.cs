@@ -17,6 +17,8 @@ namespace ImageMaker
             {
                 components.Dispose();
             }
+            if (disposing && sourceImage != null)
+                sourceImage.Dispose();
             base.Dispose(disposing);
         }
 

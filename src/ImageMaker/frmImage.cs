@@ -50,7 +50,10 @@ namespace ImageMaker
             {
                 try
                 {
-                    sourceImage = new Bitmap(openFileDialog1.FileName);
+                    Bitmap picked = new Bitmap(openFileDialog1.FileName);
+                    if (sourceImage != null)
+                        sourceImage.Dispose();
+                    sourceImage = picked;
 
                     if (radRadioButtonThreshold.IsChecked)
                     {

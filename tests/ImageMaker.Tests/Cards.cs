@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using JetPrinterImageMaker;
 
@@ -67,5 +69,22 @@ namespace ImageMaker.Tests
 
         public static Objects Line(int x0, int y0, int x1, int y1) =>
             new Objects { Object = ObjectsEnm.Line, StartPoint = new Point(x0, y0), EndPoint = new Point(x1, y1), LineWidth = 3 };
+
+        /// <summary>A design file that holds, where its count belongs, a type no design holds.</summary>
+        public static void WriteStranger(string path)
+        {
+            using (Stream s = File.Create(path))
+                new BinaryFormatter().Serialize(s, new Stranger());
+        }
+    }
+
+    /// <summary>Counts how often a file brought one back.</summary>
+    [Serializable]
+    public class Stranger
+    {
+        public static int Made;
+
+        [OnDeserialized]
+        void Count(StreamingContext context) => Made++;
     }
 }

@@ -231,6 +231,13 @@ namespace ImageMaker.Tests
                 Assert.Equal(new[] { 50 }, Cards.ReadDesign(0).Select(o => o.EndPoint.X));
                 Assert.Equal(new[] { 60, 70 }, Cards.ReadDesign(1).Select(o => o.EndPoint.X));
                 Assert.Equal(2, Ui.Get<RadGridView>(files, "radGridView1").RowCount);
+
+                // A file holding another type is refused before that type is made.
+                Cards.WriteStranger(path);
+                Ui.AnswerFile(Ui.Get<FileDialog>(files, "openFileDialog1"), path);
+                Ui.AnswerMessage(DialogResult.OK);
+                Ui.Call(files, "btnImport_Click", null, EventArgs.Empty);
+                Assert.Equal(0, Stranger.Made);
                 files.Hide();
             }
         }
@@ -280,6 +287,12 @@ namespace ImageMaker.Tests
                 string cost = Ui.Get<RadLabel>(design, "lblPrintCost").Text;
                 Ui.Call(design, "calculatePrintCost");
                 Assert.Equal(Ui.Get<RadLabel>(design, "lblPrintCost").Text, cost);
+
+                Cards.WriteStranger(path);
+                Ui.AnswerFile(Ui.Get<FileDialog>(design, "openFileDialog1"), path);
+                Ui.AnswerMessage(DialogResult.OK);
+                Ui.Call(design, "radButtonLoad_Click", null, EventArgs.Empty);
+                Assert.Equal(0, Stranger.Made);
             }
         }
 

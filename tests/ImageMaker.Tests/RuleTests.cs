@@ -207,6 +207,12 @@ namespace ImageMaker.Tests
                 mouse("Up", MouseButtons.Left, -80);
                 Assert.Equal(-110, Ui.Get<System.Collections.Generic.List<Objects>>(design, "objectList")[0].StartPoint.X);
                 Assert.Equal(0m, Ui.Get<Telerik.WinControls.UI.RadSpinElement>(design, "spinLineStartX").Value);
+
+                // A vertical line is picked up with nothing selected.
+                int vertical = (int)Ui.Call(design, "addLineObject", new Point(300, 20), new Point(300, 100), 3, true);
+                Ui.Call(design, "set_SelectedControlIndex", -1);
+                mouse("Down", MouseButtons.Left, 300);
+                Assert.Equal(vertical, Ui.Get<int>(design, "SelectedControlIndex"));
                 design.Hide();
             }
         }
@@ -224,6 +230,11 @@ namespace ImageMaker.Tests
                 Ui.Call(design, "set_SelectedControlIndex", hello);
                 Font font = Ui.Get<System.Collections.Generic.List<Objects>>(design, "objectList")[hello].Font;
                 Assert.Equal(new object[] { FontFamily.GenericSansSerif.Name, 28f, style }, new object[] { font.FontFamily.Name, font.Size, font.Style });
+
+                // A typed size that is no number leaves the size steps idle.
+                Ui.Get<Telerik.WinControls.UI.RadDropDownListElement>(design, "radDropDownListFontSize").Text = "big";
+                Ui.Call(design, "radButtonElement6_Click", null, EventArgs.Empty);
+                Ui.Call(design, "radButtonElement7_Click", null, EventArgs.Empty);
                 design.Hide();
             }
         }
