@@ -101,7 +101,17 @@ namespace ImageMaker.Tests
                 target = target ?? Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
                 if (target == null) return;
                 if (!target.Visible) timer.Stop();
-                else if (++ticks % 5 == 0) ((IButtonControl)target.AcceptButton).PerformClick();
+                else if (++ticks % 5 == 0)
+                {
+                    // Mono's file view makes picture thumbnails on a thread that holds a lock while
+                    // it waits for this one, and OK waits for that lock: OK is pressed only while
+                    // the lock is free, and holds it.
+                    object thumbnails = Get<object>(Get<object>(dialog, "mwfFileView"), "thumbCreator");
+                    object gate = thumbnails == null ? new object() : Get<object>(thumbnails, "lockobject");
+                    if (!System.Threading.Monitor.TryEnter(gate)) return;
+                    try { ((IButtonControl)target.AcceptButton).PerformClick(); }
+                    finally { System.Threading.Monitor.Exit(gate); }
+                }
             };
             timer.Start();
         }
