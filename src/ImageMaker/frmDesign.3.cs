@@ -542,10 +542,12 @@ namespace ImageMaker
                         // (100,50)-(200,50) with offset 0 gives the band (100,29), (200,29),
                         // (200,71), (100,71).
                         bool steep = Math.Abs(p3.Y - p1.Y) > Math.Abs(p3.X - p1.X);
-                        p1.Offset(steep ? -21 : -offset, steep ? -offset : -21);
-                        p2.Offset(steep ? 21 : -offset, steep ? -offset : 21);
-                        p3.Offset(steep ? -21 : offset, steep ? offset : -21);
-                        p4.Offset(steep ? 21 : offset, steep ? offset : 21);
+                        Size across = steep ? new Size(21, 0) : new Size(0, 21);
+                        Size along = steep ? new Size(0, offset) : new Size(offset, 0);
+                        p1 = p1 - along - across;
+                        p2 = p2 - along + across;
+                        p3 = p3 + along - across;
+                        p4 = p4 + along + across;
                         graphicsPath.AddLines(new Point[] { p1, p3, p4, p2, p1 });
                         Region reg = new Region(graphicsPath);
                         graphicsPath.Dispose();
