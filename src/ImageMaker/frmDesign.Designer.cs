@@ -693,9 +693,9 @@ namespace ImageMaker
             radDropDownButtonElement1.Name = "radDropDownButtonElement1";
             radDropDownButtonElement1.RightToLeft = false;
             radDropDownButtonElement1.Text = "ضخامت";
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
+            InitializeObjectTabs();
+            InitializeFieldTabs();
+            InitializeLayout();
         }
 
         #endregion

@@ -4,7 +4,7 @@ namespace ImageMaker
 {
     partial class frmDesign
     {
-        private void InitializeComponentPart3()
+        private void InitializeFieldTabs()
         {
             this.radRibbonBarButtonGroup10.ShowBackColor = false;
             this.radRibbonBarButtonGroup10.ShowBorder = false;

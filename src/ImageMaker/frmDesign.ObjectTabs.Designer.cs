@@ -7,7 +7,7 @@ namespace ImageMaker
 
     public partial class frmDesign
     {
-        private void InitializeComponentPart2()
+        private void InitializeObjectTabs()
         {
             System.ComponentModel.ComponentResourceManager resources =
                 new System.ComponentModel.ComponentResourceManager(typeof(frmDesign));

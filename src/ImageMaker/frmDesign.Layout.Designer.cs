@@ -2,7 +2,7 @@ namespace ImageMaker
 {
     partial class frmDesign
     {
-        private void InitializeComponentPart4()
+        private void InitializeLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmDesign));
             // 
