@@ -143,7 +143,7 @@ namespace ImageMaker
             radGroupBox1 = new Telerik.WinControls.UI.RadGroupBox();
             lblPrintCost = new Telerik.WinControls.UI.RadLabel();
             btnPrintCostDlg = new Telerik.WinControls.UI.RadButton();
-            btnCanel = new Telerik.WinControls.UI.RadButton();
+            btnCancel = new Telerik.WinControls.UI.RadButton();
             btnOK = new Telerik.WinControls.UI.RadButton();
             radRibbonBarGroup6 = new Telerik.WinControls.UI.RadRibbonBarGroup();
             radRibbonBarGroup8 = new Telerik.WinControls.UI.RadRibbonBarGroup();
@@ -186,7 +186,7 @@ namespace ImageMaker
             radGroupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(lblPrintCost)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(btnPrintCostDlg)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(btnCanel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(btnCancel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(btnOK)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             SuspendLayout();

@@ -709,7 +709,7 @@ namespace ImageMaker
             int[] fWd = new int[] { 15, 23, 31, 39, 47, 63, 12 };
             // This table has six entries against seven for the others, so with the Alphabet font
             // only size indexes 0 to 5 are valid.
-            int[] fWdForPrice = new int[] { 21, 32, 43, 54, 65, 87 };
+            int[] fWdForAlphabet = new int[] { 21, 32, 43, 54, 65, 87 };
             Size s;
 
             if (font != FontEnm.Alphabet)
@@ -718,7 +718,7 @@ namespace ImageMaker
             }
             else
             {
-                s = new Size(fWdForPrice[fontSizeIndex] * text.Length, fHt[fontSizeIndex]);
+                s = new Size(fWdForAlphabet[fontSizeIndex] * text.Length, fHt[fontSizeIndex]);
             }
             return new Rectangle(sp, s);
         }
@@ -730,7 +730,7 @@ namespace ImageMaker
             string[] fontFolder = new string[] { "Zar", "Arial", "Alphabet" };
             int[] fHt = new int[] { 24, 36, 48, 60, 72, 96, 18 };
             int[] fWd = new int[] { 15, 23, 31, 39, 47, 63, 12 };
-            int[] fWdForPrice = new int[] { 21, 32, 43, 54, 65, 87 };
+            int[] fWdForAlphabet = new int[] { 21, 32, 43, 54, 65, 87 };
             string path = System.IO.Path.Combine(Application.StartupPath, "Fonts", objectName.ToString(),
              fontFolder[(int)font], fHt[fontSizeIndex].ToString()) + System.IO.Path.DirectorySeparatorChar;
 
@@ -755,7 +755,7 @@ namespace ImageMaker
                 }
                 else
                 {
-                    sp.X += fWdForPrice[fontSizeIndex];
+                    sp.X += fWdForAlphabet[fontSizeIndex];
                 }
             }
         }

@@ -18,7 +18,7 @@ namespace ImageMaker
         {
             string ret = string.Empty;
             DateTime now = DateTime.Now.Add(offset);
-            PerianDate pDate = TDateConvert.ToPersian(now);
+            PersianDate pDate = TDateConvert.ToPersian(now);
 
             // Cases 0-4 use the Persian date and 5-9 the Gregorian date. Cases 10-12 put the
             // Gregorian day before the month. Cases 13-25 repeat these with a two-digit year. Hour
@@ -116,10 +116,10 @@ namespace ImageMaker
             radDropDownListProdDateFont.SelectedIndex = 0;
             radDropDownListProdDateFontSize.SelectedIndex = 0;
             radDropDownListProdDateFormat.SelectedIndex = 0;
-            Random rrr = new Random();
+            Random random = new Random();
             // New objects appear at the current horizontal scroll position, so they are in view,
             // with a random Y from 0 to 99.
-            SelectedControlIndex = addProdDateObject(new Point(pnlMain.HorizontalScroll.Value, rrr.Next(100)), true);
+            SelectedControlIndex = addProdDateObject(new Point(pnlMain.HorizontalScroll.Value, random.Next(100)), true);
             ((RadElement)sender).Enabled = false;
             timer2.Start();
             currentMouseAction = MouseActionStatesEnm.Default;
@@ -257,8 +257,8 @@ namespace ImageMaker
             radDropDownListExpDateFont.SelectedIndex = 0;
             radDropDownListExpDateFontSize.SelectedIndex = 0;
             radDropDownListExpDateFormat.SelectedIndex = 0;
-            Random rrr = new Random();
-            SelectedControlIndex = addExpDateObject(new Point(pnlMain.HorizontalScroll.Value, rrr.Next(100)), true);
+            Random random = new Random();
+            SelectedControlIndex = addExpDateObject(new Point(pnlMain.HorizontalScroll.Value, random.Next(100)), true);
             ((RadElement)sender).Enabled = false;
             timer2.Start();
             currentMouseAction = MouseActionStatesEnm.Default;
@@ -269,8 +269,8 @@ namespace ImageMaker
         {
             radDropDownListShiftFont.SelectedIndex = 0;
             radDropDownListShiftFontSize.SelectedIndex = 0;
-            Random rrr = new Random();
-            SelectedControlIndex = addShiftObject(new Point(pnlMain.HorizontalScroll.Value, rrr.Next(100)), true);
+            Random random = new Random();
+            SelectedControlIndex = addShiftObject(new Point(pnlMain.HorizontalScroll.Value, random.Next(100)), true);
             ((RadElement)sender).Enabled = false;
             timer2.Start();
             currentMouseAction = MouseActionStatesEnm.Default;
@@ -283,8 +283,8 @@ namespace ImageMaker
             radDropDownListSerialFontSize.SelectedIndex = 0;
             // Index 5 is the default entry for the serial digit count.
             radDropDownListSerialNoDigit.SelectedIndex = 5;
-            Random rrr = new Random();
-            SelectedControlIndex = addSerialObject(new Point(pnlMain.HorizontalScroll.Value, rrr.Next(100)), true);
+            Random random = new Random();
+            SelectedControlIndex = addSerialObject(new Point(pnlMain.HorizontalScroll.Value, random.Next(100)), true);
             ((RadElement)sender).Enabled = false;
             timer2.Start();
             currentMouseAction = MouseActionStatesEnm.Default;
@@ -336,7 +336,7 @@ namespace ImageMaker
             Bitmap bmp;
             bmp = new Bitmap(pnControls.Width, pnControls.Height);
             pnControls.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
-            int no = myImage.NumberOfBalckPixels(bmp);
+            int no = myImage.NumberOfBlackPixels(bmp);
             bmp.Dispose();
             return no;
         }
@@ -523,7 +523,7 @@ namespace ImageMaker
 
         }
 
-        private void btnCanel_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             showCloseQuestion = true;
             this.Close();
@@ -561,7 +561,7 @@ namespace ImageMaker
                 return true;
 
             if (spinTextStartX.TextBoxItem.IsFocused || spinTextStartY.TextBoxItem.IsFocused
-                 || spinTextWidth.TextBoxItem.IsFocused || spinTextHieght.TextBoxItem.IsFocused)
+                 || spinTextWidth.TextBoxItem.IsFocused || spinTextHeight.TextBoxItem.IsFocused)
                 return true;
 
             if (radDropDownListFont.IsPopupOpen || radDropDownListFont.TextBox.TextBoxItem.IsFocused
@@ -610,11 +610,11 @@ namespace ImageMaker
                 int btnLeftOriginal;
                 btnPrintCostDlg.Top = panel1.Height - 46;
                 btnOK.Top = panel1.Height - 46;
-                btnCanel.Top = panel1.Height - 46;
+                btnCancel.Top = panel1.Height - 46;
                 // Centres the group box vertically in the space below pnlMain.
                 radGroupBox1.Top = (panel1.Height - pnlMain.Height - radGroupBox1.Height) / 2 + pnlMain.Height;
                 btnLeftOriginal = (panel1.Width - radGroupBox1.Width) / 2;
-                btnCanel.Left = btnLeftOriginal;
+                btnCancel.Left = btnLeftOriginal;
                 radGroupBox1.Left = btnLeftOriginal;
                 // The OK button sits 152 pixels right of the Cancel button.
                 btnOK.Left = btnLeftOriginal + 152;

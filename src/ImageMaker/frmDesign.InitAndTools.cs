@@ -127,7 +127,7 @@ namespace ImageMaker
             spinTextStartX = new RadSpinElement();
             spinTextStartY = new RadSpinElement();
             spinTextWidth = new RadSpinElement();
-            spinTextHieght = new RadSpinElement();
+            spinTextHeight = new RadSpinElement();
             spinProdDateX = new RadSpinElement();
             spinProdDateY = new RadSpinElement();
             spinExpDateX = new RadSpinElement();
@@ -146,7 +146,7 @@ namespace ImageMaker
             addPointGroupToRibbon(radRibbonBarGroup9, spinLineStartX, spinLineStartY, 0, 10000, 0, 127, PointTypeEnm.Start);
             addPointGroupToRibbon(radRibbonBarGroup11, spinLineEndX, spinLineEndY, 0, 10000, 0, 127, PointTypeEnm.Stop);
             addPointGroupToRibbon(radRibbonBarGroup13, spinTextStartX, spinTextStartY, 0, 10000, 0, 127, PointTypeEnm.Start);
-            addPointGroupToRibbon(radRibbonBarGroup14, spinTextWidth, spinTextHieght, 0, 10000, 0, 10000, PointTypeEnm.Size);
+            addPointGroupToRibbon(radRibbonBarGroup14, spinTextWidth, spinTextHeight, 0, 10000, 0, 10000, PointTypeEnm.Size);
             addPointGroupToRibbon(radRibbonBarGroup17, spinProdDateX, spinProdDateY, 0, 10000, 0, 127, PointTypeEnm.Start);
             addPointGroupToRibbon(radRibbonBarGroup21, spinExpDateX, spinExpDateY, 0, 10000, 0, 127, PointTypeEnm.Start);
             addPointGroupToRibbon(radRibbonBarGroup18, spinSerialX, spinSerialY, 0, 10000, 0, 127, PointTypeEnm.Start);

@@ -124,7 +124,7 @@ namespace ImageMaker
             // 
             this.panel1.Controls.Add(this.radGroupBox1);
             this.panel1.Controls.Add(this.btnPrintCostDlg);
-            this.panel1.Controls.Add(this.btnCanel);
+            this.panel1.Controls.Add(this.btnCancel);
             this.panel1.Controls.Add(this.btnOK);
             this.panel1.Controls.Add(this.pnlMain);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -160,15 +160,15 @@ namespace ImageMaker
             this.btnPrintCostDlg.Text = "تنظیمات هزینه";
             this.btnPrintCostDlg.Click += new System.EventHandler(this.btnPrintCostDlg_Click);
             // 
-            // btnCanel
+            // btnCancel
             // 
-            this.btnCanel.Font = new System.Drawing.Font("Tahoma", 9.75F);
-            this.btnCanel.Location = new System.Drawing.Point(380, 250);
-            this.btnCanel.Name = "btnCanel";
-            this.btnCanel.Size = new System.Drawing.Size(98, 30);
-            this.btnCanel.TabIndex = 3;
-            this.btnCanel.Text = "انصراف";
-            this.btnCanel.Click += new System.EventHandler(this.btnCanel_Click);
+            this.btnCancel.Font = new System.Drawing.Font("Tahoma", 9.75F);
+            this.btnCancel.Location = new System.Drawing.Point(380, 250);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(98, 30);
+            this.btnCancel.TabIndex = 3;
+            this.btnCancel.Text = "انصراف";
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnOK
             // 
@@ -236,7 +236,7 @@ namespace ImageMaker
             this.radGroupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lblPrintCost)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnPrintCostDlg)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnCanel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnCancel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnOK)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
             this.ResumeLayout(false);

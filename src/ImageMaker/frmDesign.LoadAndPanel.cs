@@ -378,7 +378,7 @@ namespace ImageMaker
 
                     if (fs.WidthChange < 0) // انتفال یورودیهای متغییر
                     {
-                        if (fs.Aligment == frmImageSize.Sign.ps) // سمت چپ
+                        if (fs.Alignment == frmImageSize.Sign.ps) // سمت چپ
                         {
                             if (this.objectList != null)
                             {
@@ -431,7 +431,7 @@ namespace ImageMaker
 
                     // انتقال یورودیهای متغییر
                     // The objects move only when ValueChanging let the new width through.
-                    if (fs.Aligment == frmImageSize.Sign.ps && this.spinImageWidth.Value != oldWidth) // سمت چپ
+                    if (fs.Alignment == frmImageSize.Sign.ps && this.spinImageWidth.Value != oldWidth) // سمت چپ
                     {
                         Objects obj;
                         if (this.objectList != null)
@@ -505,8 +505,8 @@ namespace ImageMaker
             radDropDownListPriceFont.SelectedIndex = 0;
             radDropDownListPriceFontSize.SelectedIndex = 0;
             radDropDownListPriceNoDigit.SelectedIndex = 5;
-            Random rn = new Random();
-            SelectedControlIndex = addPriceObject(new Point(this.pnlMain.HorizontalScroll.Value, rn.Next(100)), true);
+            Random random = new Random();
+            SelectedControlIndex = addPriceObject(new Point(this.pnlMain.HorizontalScroll.Value, random.Next(100)), true);
             ((RadButtonElement)sender).Enabled = false;
             timer2.Start();
             this.currentMouseAction = MouseActionStatesEnm.Default;

@@ -118,7 +118,7 @@ namespace ImageMaker
                         obj.Region = new Rectangle(obj.StartPoint, new Size((int)ob.Value, obj.Region.Height));
                         objectList[SelectedControlIndex] = obj;
                     }
-                    else if (ob.Name == this.spinTextHieght.Name)
+                    else if (ob.Name == this.spinTextHeight.Name)
                     {
                         obj = objectList[SelectedControlIndex];
                         obj.Region = new Rectangle(obj.StartPoint, new Size(obj.Region.Width, (int)ob.Value));
@@ -281,7 +281,7 @@ namespace ImageMaker
                             spinTextStartX.Value = (decimal)this.objectList[value].StartPoint.X;
                             spinTextStartY.Value = (decimal)this.objectList[value].StartPoint.Y;
                             spinTextWidth.Value = (decimal)this.objectList[value].Region.Width;
-                            spinTextHieght.Value = (decimal)this.objectList[value].Region.Height;
+                            spinTextHeight.Value = (decimal)this.objectList[value].Region.Height;
                             radTextBoxElement.Text = this.objectList[value].Text;
                             radDropDownListFont.Text = this.objectList[value].Font.FontFamily.Name;
                             radDropDownListFontSize.Text = this.objectList[value].Font.Size.ToString();

@@ -25,7 +25,7 @@ namespace ImageMaker
         private RadSpinElement spinTextStartX;
         private RadSpinElement spinTextStartY;
         private RadSpinElement spinTextWidth;
-        private RadSpinElement spinTextHieght;
+        private RadSpinElement spinTextHeight;
         private RadSpinElement spinProdDateX;
         private RadSpinElement spinProdDateY;
         private RadSpinElement spinExpDateX;
@@ -180,7 +180,7 @@ namespace ImageMaker
         private RadGroupBox radGroupBox1;
         private RadLabel lblPrintCost;
         private RadButton btnPrintCostDlg;
-        private RadButton btnCanel;
+        private RadButton btnCancel;
         private RadButton btnOK;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;

@@ -46,7 +46,7 @@ namespace ImageMaker
             this.radButton6 = new Telerik.WinControls.UI.RadButton();
             this.radButton1 = new Telerik.WinControls.UI.RadButton();
             this.btnStandardImage = new Telerik.WinControls.UI.RadButton();
-            this.btnSelecrImage = new Telerik.WinControls.UI.RadButton();
+            this.btnSelectImage = new Telerik.WinControls.UI.RadButton();
             this.btnISO9001Image = new Telerik.WinControls.UI.RadButton();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.btnExit = new Telerik.WinControls.UI.RadButton();
@@ -67,7 +67,7 @@ namespace ImageMaker
             ((System.ComponentModel.ISupportInitialize)(this.radButton6)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radButton1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnStandardImage)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnSelecrImage)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnSelectImage)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnISO9001Image)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnExit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radbtnOK)).BeginInit();
@@ -136,7 +136,7 @@ namespace ImageMaker
             this.radPanel1.Controls.Add(this.radButton6);
             this.radPanel1.Controls.Add(this.radButton1);
             this.radPanel1.Controls.Add(this.btnStandardImage);
-            this.radPanel1.Controls.Add(this.btnSelecrImage);
+            this.radPanel1.Controls.Add(this.btnSelectImage);
             this.radPanel1.Controls.Add(this.btnISO9001Image);
             this.radPanel1.Location = new System.Drawing.Point(6, 21);
             this.radPanel1.Name = "radPanel1";
@@ -261,20 +261,20 @@ namespace ImageMaker
             this.btnStandardImage.TabIndex = 0;
             this.btnStandardImage.Click += new System.EventHandler(this.btnStandardImage_Click);
             // 
-            // btnSelecrImage
+            // btnSelectImage
             // 
-            this.btnSelecrImage.Font = new System.Drawing.Font("Tahoma", 9.75F);
-            this.btnSelecrImage.Image = global::ImageMaker.Properties.Resources.Pictuerbox;
-            this.btnSelecrImage.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.btnSelecrImage.Location = new System.Drawing.Point(13, 12);
-            this.btnSelecrImage.Name = "btnSelecrImage";
-            this.btnSelecrImage.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.btnSelecrImage.Size = new System.Drawing.Size(145, 145);
-            this.btnSelecrImage.TabIndex = 1;
-            this.btnSelecrImage.Text = "انتخاب تصویر ...";
-            this.btnSelecrImage.TextAlignment = System.Drawing.ContentAlignment.TopCenter;
-            this.btnSelecrImage.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.btnSelecrImage.Click += new System.EventHandler(this.btnSelecrImage_Click);
+            this.btnSelectImage.Font = new System.Drawing.Font("Tahoma", 9.75F);
+            this.btnSelectImage.Image = global::ImageMaker.Properties.Resources.Pictuerbox;
+            this.btnSelectImage.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnSelectImage.Location = new System.Drawing.Point(13, 12);
+            this.btnSelectImage.Name = "btnSelectImage";
+            this.btnSelectImage.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.btnSelectImage.Size = new System.Drawing.Size(145, 145);
+            this.btnSelectImage.TabIndex = 1;
+            this.btnSelectImage.Text = "انتخاب تصویر ...";
+            this.btnSelectImage.TextAlignment = System.Drawing.ContentAlignment.TopCenter;
+            this.btnSelectImage.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.btnSelectImage.Click += new System.EventHandler(this.btnSelectImage_Click);
             // 
             // btnISO9001Image
             // 
@@ -362,7 +362,7 @@ namespace ImageMaker
             ((System.ComponentModel.ISupportInitialize)(this.radButton6)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radButton1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnStandardImage)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnSelecrImage)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnSelectImage)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnISO9001Image)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnExit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radbtnOK)).EndInit();
@@ -378,7 +378,7 @@ namespace ImageMaker
         private Telerik.WinControls.UI.RadPanel radPanel1;
         private Telerik.WinControls.UI.RadButton btnStandardImage;
         private Telerik.WinControls.UI.RadButton btnISO9001Image;
-        private Telerik.WinControls.UI.RadButton btnSelecrImage;
+        private Telerik.WinControls.UI.RadButton btnSelectImage;
         private System.Windows.Forms.ImageList imageList1;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private Telerik.WinControls.UI.RadButton btnExit;

@@ -44,7 +44,7 @@ namespace ImageMaker
         /// </summary>
         Bitmap sourceImage = null;
 
-        private void btnSelecrImage_Click(object sender, EventArgs e)
+        private void btnSelectImage_Click(object sender, EventArgs e)
         {
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {

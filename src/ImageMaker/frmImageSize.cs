@@ -26,7 +26,7 @@ namespace ImageMaker
             get { return spinWidthChange.Value; }
         }
 
-        public Sign Aligment
+        public Sign Alignment
         {
             get { return radioLeft.Checked ? Sign.ps : Sign.ng; }
         }

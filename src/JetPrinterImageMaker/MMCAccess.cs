@@ -33,7 +33,7 @@ namespace JetPrinterImageMaker
         FileStream fs;
         SafeFileHandle handle;
         string driveLetter;
-        List<fileParametersStruct> fileParametes;
+        List<fileParametersStruct> fileParameters;
         fileParametersStruct[] fileParamTempArr;
         int noFiles;
 
@@ -109,7 +109,7 @@ namespace JetPrinterImageMaker
                 {
                     // The jobs of an earlier read are dropped first, so the list only ever holds
                     // jobs of this card.
-                    fileParametes = null;
+                    fileParameters = null;
                     fs = new FileStream(handle, FileAccess.Read);
                     byte[] b = new byte[blockSize];
                     fs.Seek(0, SeekOrigin.Begin);
@@ -168,7 +168,7 @@ namespace JetPrinterImageMaker
                     // Each file reports progress twice. For example, 5 files give (int)(95/5/2) =
                     // 9, so progress goes from 5 up to 95 in steps of 9.
                     int progUnit = (int)(95.0 / noFiles / 2);
-                    fileParametes = new List<fileParametersStruct>();
+                    fileParameters = new List<fileParametersStruct>();
                     fileParamTempArr = new fileParametersStruct[noFiles];
                     int noOfSector = 0;
                     for (int i = 0; i < noFiles; i++)
@@ -249,7 +249,7 @@ namespace JetPrinterImageMaker
                         fs.Read(b, 0, b.Length);
                         fileParam.Image = (byte[])b.Clone();
                         ii += progUnit; d.Invoke(ii);
-                        fileParametes.Add(fileParam);
+                        fileParameters.Add(fileParam);
                     }
                     //Delete Same Files
                     string[] s2 = Directory.GetFiles(Path.GetTempPath() + "\\", "omg*.tmp", SearchOption.TopDirectoryOnly);
@@ -263,7 +263,7 @@ namespace JetPrinterImageMaker
                     for (int i = 0; i < noFiles; i++)
                     {
 
-                        if (fileParametes[i].HasTumbule)
+                        if (fileParameters[i].HasTumbule)
                         {
                             string temppath = Path.GetTempPath() + "\\omg" + i.ToString() + ".tmp";
                             Stream s = File.OpenWrite(temppath);
@@ -309,11 +309,11 @@ namespace JetPrinterImageMaker
                 {
                     // Once at least one job has been parsed, an error partway through is swallowed
                     // and the jobs already read are kept.
-                    if (fileParametes == null)
+                    if (fileParameters == null)
                     {
                         throw new Exception("Error while Reading");
                     }
-                    if (fileParametes.Count == 0)
+                    if (fileParameters.Count == 0)
                     {
                         throw new Exception("Error while Reading");
                     }
@@ -440,8 +440,8 @@ namespace JetPrinterImageMaker
             // Counts the signature sector plus the two table sectors; each file's sector count
             // already includes its settings sector.
             int noSectors = 2 + 1;
-            if (fileParametes != null)
-                foreach (fileParametersStruct f in fileParametes)
+            if (fileParameters != null)
+                foreach (fileParametersStruct f in fileParameters)
                 {
                     noSectors += f.fileNoSectors;
                 }
@@ -469,13 +469,13 @@ namespace JetPrinterImageMaker
                 b = new byte[blockSize * 2];
                 b[0] = (byte)254;
                 b[1] = (byte)1;
-                if ((fileParametes != null) && (fileParametes.Count > 0))
+                if ((fileParameters != null) && (fileParameters.Count > 0))
                 {
                     // The count is split into big-endian bytes. Only 72 entries fit in the
                     // 1024-byte table, so more files would index past b.
-                    b[2] = (byte)((fileParametes.Count) >> 8);
-                    b[3] = (byte)((fileParametes.Count));
-                    noFiles = fileParametes.Count;
+                    b[2] = (byte)((fileParameters.Count) >> 8);
+                    b[3] = (byte)((fileParameters.Count));
+                    noFiles = fileParameters.Count;
                 }
                 else
                 {
@@ -493,11 +493,11 @@ namespace JetPrinterImageMaker
                     b[BSize * i + 5] = (byte)(secCounter);
                     for (int j = 0; j < 10; j++)
                     {
-                        if (j < fileParametes[i].fileName.Length)
+                        if (j < fileParameters[i].fileName.Length)
                         {
                             // Names longer than 10 characters are cut off; shorter ones are padded
                             // with spaces. Each char is narrowed to one byte.
-                            b[(BSize * i) + 6 + j] = (byte)fileParametes[i].fileName[j];
+                            b[(BSize * i) + 6 + j] = (byte)fileParameters[i].fileName[j];
                         }
                         else
                         {
@@ -505,10 +505,10 @@ namespace JetPrinterImageMaker
                         }
                     }
 
-                    b[BSize * i + 16] = (byte)(fileParametes[i].fileNoSectors >> 8);
-                    b[BSize * i + 17] = (byte)(fileParametes[i].fileNoSectors);
+                    b[BSize * i + 16] = (byte)(fileParameters[i].fileNoSectors >> 8);
+                    b[BSize * i + 17] = (byte)(fileParameters[i].fileNoSectors);
 
-                    secCounter += fileParametes[i].fileNoSectors;
+                    secCounter += fileParameters[i].fileNoSectors;
                 }
                 fs.Write(b, 0, b.Length);
                 s.Write(b, 0, b.Length);
@@ -519,47 +519,47 @@ namespace JetPrinterImageMaker
                 {
                     b = new byte[blockSize];
                     int j = 0;
-                    b[j] = (byte)((fileParametes[i].ProdDateIsPrinted) ? 1 : 0);
-                    b[j + 1] = (byte)(fileParametes[i].ProdDateFormat);
-                    b[j + 2] = (byte)(fileParametes[i].ProdDateFont);
-                    b[j + 3] = (byte)(fileParametes[i].ProdDateFontSize);
-                    b[j + 4] = (byte)(fileParametes[i].ProdDateX >> 8);
-                    b[j + 5] = (byte)(fileParametes[i].ProdDateX);
-                    b[j + 6] = (byte)(fileParametes[i].ProdDateY);
+                    b[j] = (byte)((fileParameters[i].ProdDateIsPrinted) ? 1 : 0);
+                    b[j + 1] = (byte)(fileParameters[i].ProdDateFormat);
+                    b[j + 2] = (byte)(fileParameters[i].ProdDateFont);
+                    b[j + 3] = (byte)(fileParameters[i].ProdDateFontSize);
+                    b[j + 4] = (byte)(fileParameters[i].ProdDateX >> 8);
+                    b[j + 5] = (byte)(fileParameters[i].ProdDateX);
+                    b[j + 6] = (byte)(fileParameters[i].ProdDateY);
                     j += 7;
-                    b[j] = (byte)((fileParametes[i].ExpDateIsPrinted) ? 1 : 0);
-                    b[j + 1] = (byte)(fileParametes[i].ExpDateFormat);
-                    b[j + 2] = (byte)(fileParametes[i].ExpDateFont);
-                    b[j + 3] = (byte)(fileParametes[i].ExpDateFontSize);
-                    b[j + 4] = (byte)(fileParametes[i].ExpDateX >> 8);
-                    b[j + 5] = (byte)(fileParametes[i].ExpDateX);
-                    b[j + 6] = (byte)(fileParametes[i].ExpDateY);
+                    b[j] = (byte)((fileParameters[i].ExpDateIsPrinted) ? 1 : 0);
+                    b[j + 1] = (byte)(fileParameters[i].ExpDateFormat);
+                    b[j + 2] = (byte)(fileParameters[i].ExpDateFont);
+                    b[j + 3] = (byte)(fileParameters[i].ExpDateFontSize);
+                    b[j + 4] = (byte)(fileParameters[i].ExpDateX >> 8);
+                    b[j + 5] = (byte)(fileParameters[i].ExpDateX);
+                    b[j + 6] = (byte)(fileParameters[i].ExpDateY);
                     j += 7;
-                    b[j] = (byte)((fileParametes[i].ShiftIsPrinted) ? 1 : 0);
-                    b[j + 1] = (byte)(fileParametes[i].ShiftFont);
-                    b[j + 2] = (byte)(fileParametes[i].ShiftFontSize);
-                    b[j + 3] = (byte)(fileParametes[i].ShiftX >> 8);
-                    b[j + 4] = (byte)(fileParametes[i].ShiftX);
-                    b[j + 5] = (byte)(fileParametes[i].ShiftY);
+                    b[j] = (byte)((fileParameters[i].ShiftIsPrinted) ? 1 : 0);
+                    b[j + 1] = (byte)(fileParameters[i].ShiftFont);
+                    b[j + 2] = (byte)(fileParameters[i].ShiftFontSize);
+                    b[j + 3] = (byte)(fileParameters[i].ShiftX >> 8);
+                    b[j + 4] = (byte)(fileParameters[i].ShiftX);
+                    b[j + 5] = (byte)(fileParameters[i].ShiftY);
                     j += 6;
-                    b[j] = (byte)((fileParametes[i].SerialIsPrinted) ? 1 : 0);
-                    b[j + 1] = (byte)(fileParametes[i].SerialFont);
-                    b[j + 2] = (byte)(fileParametes[i].SerialFontSize);
-                    b[j + 3] = (byte)(fileParametes[i].SerialX >> 8);
-                    b[j + 4] = (byte)(fileParametes[i].SerialX);
-                    b[j + 5] = (byte)(fileParametes[i].SerialY);
-                    b[j + 6] = (byte)(fileParametes[i].SerialNoDigit);
+                    b[j] = (byte)((fileParameters[i].SerialIsPrinted) ? 1 : 0);
+                    b[j + 1] = (byte)(fileParameters[i].SerialFont);
+                    b[j + 2] = (byte)(fileParameters[i].SerialFontSize);
+                    b[j + 3] = (byte)(fileParameters[i].SerialX >> 8);
+                    b[j + 4] = (byte)(fileParameters[i].SerialX);
+                    b[j + 5] = (byte)(fileParameters[i].SerialY);
+                    b[j + 6] = (byte)(fileParameters[i].SerialNoDigit);
                     j += 7;
-                    b[j] = (byte)(fileParametes[i].ImageWidth >> 8);
-                    b[j + 1] = (byte)(fileParametes[i].ImageWidth);
+                    b[j] = (byte)(fileParameters[i].ImageWidth >> 8);
+                    b[j + 1] = (byte)(fileParameters[i].ImageWidth);
                     j += 2;
-                    b[j] = (byte)((fileParametes[i].PriceIsPrinted) ? 1 : 0);
-                    b[j + 1] = (byte)(fileParametes[i].PriceFont);
-                    b[j + 2] = (byte)(fileParametes[i].PriceFontSize);
-                    b[j + 3] = (byte)(fileParametes[i].PriceX >> 8);
-                    b[j + 4] = (byte)(fileParametes[i].PriceX);
-                    b[j + 5] = (byte)(fileParametes[i].PriceY);
-                    b[j + 6] = (byte)(fileParametes[i].PriceNoDigit);
+                    b[j] = (byte)((fileParameters[i].PriceIsPrinted) ? 1 : 0);
+                    b[j + 1] = (byte)(fileParameters[i].PriceFont);
+                    b[j + 2] = (byte)(fileParameters[i].PriceFontSize);
+                    b[j + 3] = (byte)(fileParameters[i].PriceX >> 8);
+                    b[j + 4] = (byte)(fileParameters[i].PriceX);
+                    b[j + 5] = (byte)(fileParameters[i].PriceY);
+                    b[j + 6] = (byte)(fileParameters[i].PriceNoDigit);
                     j += 7;
                     string temppath = Path.GetTempPath() + "\\omg" + i.ToString() + ".tmp";
                     // HasTumbule is not taken from the struct but from whether ReadDataFromMMc
@@ -572,7 +572,7 @@ namespace JetPrinterImageMaker
                     fs.Write(b, 0, b.Length);
                     s.Write(b, 0, b.Length);
                     progCounter++; d.Invoke((int)(percentUnit * progCounter));
-                    b = (byte[])fileParametes[i].Image.Clone();
+                    b = (byte[])fileParameters[i].Image.Clone();
                     List<byte> buff = new List<byte>(b);
                     // The image is padded with zeros to whole sectors. For example, 1300 bytes
                     // become 3 sectors of 1536 bytes.
@@ -583,7 +583,7 @@ namespace JetPrinterImageMaker
                     s.Write(buff.ToArray(), 0, ii * blockSize);
                     progCounter += ii;
                     d.Invoke((int)(percentUnit * progCounter));
-                    secCounter += fileParametes[i].fileNoSectors;
+                    secCounter += fileParameters[i].fileNoSectors;
                 }
                 // Extra blobs are written after every image, in the same order ReadDataFromMMc
                 // reads them.
@@ -651,7 +651,7 @@ namespace JetPrinterImageMaker
             // ReadDataFromFile expects.
             bf.Serialize(s, index.GetLength(0));
             for (int i = 0; i < index.GetLength(0); i++)
-                bf.Serialize(s, fileParametes[index[i]]);
+                bf.Serialize(s, fileParameters[index[i]]);
             s.Close();
             s.Dispose();
          
@@ -674,11 +674,11 @@ namespace JetPrinterImageMaker
                 for (int i = 0; i < j; i++)
                 {
                     fs[i] = (fileParametersStruct)bf.Deserialize(s);
-                    if (fileParametes == null)
+                    if (fileParameters == null)
                     {
-                        fileParametes = new List<fileParametersStruct>();
+                        fileParameters = new List<fileParametersStruct>();
                     }
-                    fileParametes.Add(fs[i]);
+                    fileParameters.Add(fs[i]);
                 }
                 s.Close();
                 s.Dispose();
@@ -715,10 +715,10 @@ namespace JetPrinterImageMaker
 
         public fileParametersStruct ReadFile(int index)
         {
-            if ((fileParametes != null) && (fileParametes.Count > 0))
+            if ((fileParameters != null) && (fileParameters.Count > 0))
             {
                 // The index is not checked here; List throws if it is out of range.
-                return fileParametes[index];
+                return fileParameters[index];
             }
             else
             {
@@ -728,9 +728,9 @@ namespace JetPrinterImageMaker
 
         public fileParametersStruct ReadFile(string fileName)
         {
-            if ((fileParametes != null) && (fileParametes.Count > 0))
+            if ((fileParameters != null) && (fileParameters.Count > 0))
             {
-                foreach (fileParametersStruct f in fileParametes)
+                foreach (fileParametersStruct f in fileParameters)
                 {
                     if (f.fileName == fileName)
                     {
@@ -751,22 +751,22 @@ namespace JetPrinterImageMaker
         /// </summary>
         public void WriteFile(fileParametersStruct file)
         {
-            if (fileParametes == null)
+            if (fileParameters == null)
             {
-                fileParametes = new List<fileParametersStruct>();
+                fileParameters = new List<fileParametersStruct>();
             }
 
             // A null Image throws here, before the file is added.
             file.fileNoSectors = (int)Math.Ceiling(file.Image.Length / 512.0) + 1;
-            fileParametes.Add(file);
+            fileParameters.Add(file);
         }
 
         public void ChangeFile(fileParametersStruct file, int index)
         {
-            if ((fileParametes != null) && (fileParametes.Count > 0))
+            if ((fileParameters != null) && (fileParameters.Count > 0))
             {
                 file.fileNoSectors = (int)Math.Ceiling(file.Image.Length / 512.0) + 1;
-                fileParametes[index] = file;
+                fileParameters[index] = file;
             }
             else
             {
@@ -776,9 +776,9 @@ namespace JetPrinterImageMaker
 
         public void DeleteFile(int index)
         {
-            if ((fileParametes != null) && (fileParametes.Count > 0))
+            if ((fileParameters != null) && (fileParameters.Count > 0))
             {
-                fileParametes.RemoveAt(index);
+                fileParameters.RemoveAt(index);
             }
             else
             {
@@ -788,11 +788,11 @@ namespace JetPrinterImageMaker
 
         public void DeleteAllFile()
         {
-            if ((fileParametes != null) && (fileParametes.Count > 0))
+            if ((fileParameters != null) && (fileParameters.Count > 0))
             {
                 // An empty or null list is left alone here with no exception, unlike the other
                 // members.
-                fileParametes.Clear();
+                fileParameters.Clear();
             }
             
         }
@@ -800,11 +800,11 @@ namespace JetPrinterImageMaker
         public string[] ReadFileNames()
         {
             // An empty list throws instead of returning an empty array.
-            if ((fileParametes != null) && (fileParametes.Count > 0))
+            if ((fileParameters != null) && (fileParameters.Count > 0))
             {
-                string[] s = new string[fileParametes.Count];
+                string[] s = new string[fileParameters.Count];
                 int i = 0;
-                foreach (fileParametersStruct f in fileParametes)
+                foreach (fileParametersStruct f in fileParameters)
                 {
                     s[i] = f.fileName;
                     i++;

@@ -7,9 +7,9 @@ namespace Omega
         Threshold,
         Halftone
     }
-    #region Structers
-    //Perian Year,Month and Day Structure
-    struct PerianDate
+    #region Structures
+    //Persian Year,Month and Day Structure
+    struct PersianDate
     {
         public int year, month, day;
     }

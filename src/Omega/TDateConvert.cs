@@ -8,10 +8,10 @@ namespace Omega
     /// </summary>
     internal static class TDateConvert
     {
-        public static PerianDate ToPersian(DateTime d)
+        public static PersianDate ToPersian(DateTime d)
         {
             PersianCalendar calendar = new PersianCalendar();
-            PerianDate date;
+            PersianDate date;
             date.year = calendar.GetYear(d);
             date.month = calendar.GetMonth(d);
             date.day = calendar.GetDayOfMonth(d);

@@ -8,7 +8,7 @@ namespace Omega
 {
     static class myImage
     {
-        static public int NumberOfBalckPixels(Bitmap image)
+        static public int NumberOfBlackPixels(Bitmap image)
         {
             int WhitePixels = 0;
             int width = image.Width;

@@ -310,7 +310,7 @@ namespace ImageMaker.Tests
             using (frmImage form = new frmImage())
             {
                 Ui.AnswerFile(Ui.Get<FileDialog>(form, "openFileDialog1"), path);
-                Ui.Call(form, "btnSelecrImage_Click", null, EventArgs.Empty);
+                Ui.Call(form, "btnSelectImage_Click", null, EventArgs.Empty);
                 Bitmap threshold = (Bitmap)form.ReturnImage;
                 Ui.Get<RadRadioButton>(form, "radRadioButton1").ToggleState = Telerik.WinControls.Enumerations.ToggleState.On;
                 Bitmap halftone = (Bitmap)form.ReturnImage;

@@ -132,7 +132,7 @@ namespace ImageMaker.Tests
             Bitmap image = Row(10, PixelFormat.Format1bppIndexed, 0x80, 0x40);
             Bitmap bw = (Bitmap)Image("ApplyFilter", image, BWFilter.Threshold, 0.5);
             Assert.Equal(new[] { 255, 0, 0, 0, 0, 0, 0, 0, 0, 255 }, new int[10].Select((_, x) => (int)bw.GetPixel(x, 0).R));
-            Assert.Equal(8, Image("NumberOfBalckPixels", image));
+            Assert.Equal(8, Image("NumberOfBlackPixels", image));
         }
 
         [Fact]
