@@ -24,7 +24,7 @@ namespace JetPrinterImageMaker
         /// Only these 16 characters are compared against the start of sector 0; the rest of that
         /// sector is written as zeros.
         /// </summary>
-        const string coder = "OMEGA JETPRINTER";
+        const string signature = "OMEGA JETPRINTER";
         /// <summary>
         /// Raw volume handles can only be read or written in whole sectors, so every buffer passed
         /// to fs is a multiple of this size.
@@ -39,41 +39,11 @@ namespace JetPrinterImageMaker
 
 #region Event
 
-        private ProgressChangedDlg d;
-
         /// <summary>
-        /// Adds and removes handlers with a compare-and-swap loop, so two threads subscribing at
-        /// once cannot lose each other's handler.
+        /// Raised by reads, writes and verifies without a null check, so a handler must be
+        /// subscribed first.
         /// </summary>
-        public event ProgressChangedDlg ProgressChanged
-        {
-            add
-            {
-                ProgressChangedDlg d1 = d;
-                ProgressChangedDlg d2;
-                do
-                {
-                    d2 = d1;
-                    ProgressChangedDlg d3 = (ProgressChangedDlg)System.Delegate.Combine(d2, value);
-                    // The loop repeats whenever another thread changed d between the read and the
-                    // swap.
-                    d1 = System.Threading.Interlocked.CompareExchange(ref d, d3, d2);
-                }
-                while ((object)d1 != (object)d2);
-            }
-            remove
-            {
-                ProgressChangedDlg d1 = d;
-                ProgressChangedDlg d2;
-                do
-                {
-                    d2 = d1;
-                    ProgressChangedDlg d3 = (ProgressChangedDlg)System.Delegate.Remove(d2, value);
-                    d1 = System.Threading.Interlocked.CompareExchange(ref d, d3, d2);
-                }
-                while ((object)d1 != (object)d2);
-            }
-        }
+        public event ProgressChangedDlg ProgressChanged;
 #endregion
         [DllImport("kernel32.dll", CharSet = CharSet.Auto, SetLastError = true)]
         static public extern SafeFileHandle CreateFile(string lpFileName,
@@ -101,8 +71,6 @@ namespace JetPrinterImageMaker
             // succeed while Windows itself still has the volume mounted.
             handle = CreateFile("\\\\.\\" + driveLetter + ":", FileAccess.Read, FileShare.ReadWrite, IntPtr.Zero, FileMode.Open, FileAttributes.Normal, IntPtr.Zero);
 
-            // d is invoked without a null check, so a handler must already be subscribed to
-            // ProgressChanged before this is called.
             if (!handle.IsInvalid)
             {
                 try
@@ -114,18 +82,18 @@ namespace JetPrinterImageMaker
                     byte[] b = new byte[blockSize];
                     fs.Seek(0, SeekOrigin.Begin);
                     fs.Read(b, 0, b.Length);
-                    d.Invoke(2);
-                    for ( int i = 0; i < coder.Length; i++)
+                    ProgressChanged.Invoke(2);
+                    for ( int i = 0; i < signature.Length; i++)
                     {
                         // If the signature does not match, the method returns with no exception
                         // and the card has no jobs.
-                        if (coder[i] != b[i])
+                        if (signature[i] != b[i])
                         {
                             fs.Close();
                             fs.Dispose();
                             handle.Close();
                             handle.Dispose();
-                            d.Invoke(100);
+                            ProgressChanged.Invoke(100);
                             return;
                         }
                     }
@@ -136,17 +104,17 @@ namespace JetPrinterImageMaker
                     fs.Read(b, 0, b.Length);
                     // Bytes 0 and 1 of the table must be 254 and 1; otherwise the card is treated
                     // as having no jobs.
-                    if (b[0] != (byte)254 || b[1] != 1)
+                    if (b[0] != 254 || b[1] != 1)
                     {
                         fs.Close();
                         fs.Dispose();
                         handle.Close();
                         handle.Dispose();
-                        d.Invoke(100);
+                        ProgressChanged.Invoke(100);
                         return;
                     }
-                    d.Invoke(4);
-                    int ii = 5;
+                    ProgressChanged.Invoke(4);
+                    int progress = 5;
                     // The file count is stored big-endian in bytes 2 and 3.
                     noFiles = b[3] | b[2] << 8;
                     if (noFiles == 0)
@@ -155,13 +123,13 @@ namespace JetPrinterImageMaker
                         fs.Dispose();
                         handle.Close();
                         handle.Dispose();
-                        d.Invoke(100);
+                        ProgressChanged.Invoke(100);
                         return;
                     }
-                    int BSize = 14;
+                    int entrySize = 14;
                     // Each entry takes 14 bytes from offset 4: a 2-byte first sector, a 10-byte
                     // name and a 2-byte sector count. At most (1024-4)/14 = 72 entries fit.
-                    if (noFiles > (b.Length - 4) / BSize)
+                    if (noFiles > (b.Length - 4) / entrySize)
                     {
                         throw new Exception("Error while Reading");
                     }
@@ -170,29 +138,27 @@ namespace JetPrinterImageMaker
                     int progUnit = (int)(95.0 / noFiles / 2);
                     fileParameters = new List<fileParametersStruct>();
                     fileParamTempArr = new fileParametersStruct[noFiles];
-                    int noOfSector = 0;
                     for (int i = 0; i < noFiles; i++)
                     {
                         fileParamTempArr[i] = new fileParametersStruct();
-                        fileParamTempArr[i].fileFirstSector = b[BSize * i + 5] | b[BSize * i + 4] << 8;
+                        fileParamTempArr[i].fileFirstSector = b[entrySize * i + 5] | b[entrySize * i + 4] << 8;
                         string s = string.Empty;
                         for (int j = 0; j < 10; j++)
                         {
                             // Each byte maps straight to a char, so names are read as single-byte
                             // characters, padding spaces included.
-                            s += string.Format("{0}", (char)b[(BSize * i) + 6 + j]);
+                            s += (char)b[(entrySize * i) + 6 + j];
                         }
                         fileParamTempArr[i].fileName = s;
-                        fileParamTempArr[i].fileNoSectors = b[BSize * i + 17] | b[BSize * i + 16] << 8;
+                        fileParamTempArr[i].fileNoSectors = b[entrySize * i + 17] | b[entrySize * i + 16] << 8;
                         // A file needs at least its settings sector, so a count of 0 would make
                         // the image buffer size negative.
                         if (fileParamTempArr[i].fileNoSectors < 1)
                         {
                             throw new Exception("Error while Reading");
                         }
-                        noOfSector += fileParamTempArr[i].fileNoSectors;
                     }
-                    d.Invoke(6);
+                    ProgressChanged.Invoke(6);
                     // Files are read one after another in table order; the stored first-sector
                     // values are not used for seeking.
                     for (int i = 0; i < noFiles; i++)
@@ -205,7 +171,7 @@ namespace JetPrinterImageMaker
                         b = new byte[blockSize];
                         fs.Read(b, 0, b.Length);
                         int j = 0;
-                        fileParam.ProdDateIsPrinted = ((b[j] == 1) ? true : false);
+                        fileParam.ProdDateIsPrinted = (b[j] == 1);
                         fileParam.ProdDateFormat = b[j + 1];
                         fileParam.ProdDateFont = b[j + 2];
                         fileParam.ProdDateFontSize = b[j + 3];
@@ -213,20 +179,20 @@ namespace JetPrinterImageMaker
                         fileParam.ProdDateX = b[j + 5] | b[j + 4] << 8;
                         fileParam.ProdDateY = b[j + 6];
                         j += 7;
-                        fileParam.ExpDateIsPrinted = ((b[j] == 1) ? true : false);
+                        fileParam.ExpDateIsPrinted = (b[j] == 1);
                         fileParam.ExpDateFormat = b[j + 1];
                         fileParam.ExpDateFont = b[j + 2];
                         fileParam.ExpDateFontSize = b[j + 3];
                         fileParam.ExpDateX = b[j + 5] | b[j + 4] << 8;
                         fileParam.ExpDateY = b[j + 6];
                         j += 7;
-                        fileParam.ShiftIsPrinted = ((b[j] == 1) ? true : false);
+                        fileParam.ShiftIsPrinted = (b[j] == 1);
                         fileParam.ShiftFont = b[j + 1];
                         fileParam.ShiftFontSize = b[j + 2];
                         fileParam.ShiftX = b[j + 4] | b[j + 3] << 8;
                         fileParam.ShiftY = b[j + 5];
                         j += 6;
-                        fileParam.SerialIsPrinted = ((b[j] == 1) ? true : false);
+                        fileParam.SerialIsPrinted = (b[j] == 1);
                         fileParam.SerialFont = b[j + 1];
                         fileParam.SerialFontSize = b[j + 2];
                         fileParam.SerialX = b[j + 4] | b[j + 3] << 8;
@@ -235,20 +201,20 @@ namespace JetPrinterImageMaker
                         j += 7;
                         fileParam.ImageWidth = b[j + 1] | b[j] << 8;
                         j += 2;
-                        fileParam.PriceIsPrinted = ((b[j] == 1) ? true : false);
+                        fileParam.PriceIsPrinted = (b[j] == 1);
                         fileParam.PriceFont = b[j + 1];
                         fileParam.PriceFontSize = b[j + 2];
                         fileParam.PriceX = b[j + 4] | b[j + 3] << 8;
                         fileParam.PriceY = b[j + 5];
                         fileParam.PriceNoDigit = b[j + 6];
                         j += 7;
-                        fileParam.HasTumbule = ((b[j] == 1) ? true : false);
-                        ii += progUnit; d.Invoke(ii);
+                        fileParam.HasTumbule = (b[j] == 1);
+                        progress += progUnit; ProgressChanged.Invoke(progress);
                         //Second Stage
                         b = new byte[blockSize * (fileParam.fileNoSectors - 1)];
                         fs.Read(b, 0, b.Length);
                         fileParam.Image = (byte[])b.Clone();
-                        ii += progUnit; d.Invoke(ii);
+                        progress += progUnit; ProgressChanged.Invoke(progress);
                         fileParameters.Add(fileParam);
                     }
                     //Delete Same Files
@@ -282,10 +248,10 @@ namespace JetPrinterImageMaker
                                 // A final partial sector is still read whole, but only length %
                                 // 512 bytes of it are kept. For example, 1300 bytes are read as
                                 // two full sectors plus 276 bytes.
-                                if ((length % 512) != 0)
+                                if ((length % blockSize) != 0)
                                 {
                                     fs.Read(b, 0, b.Length);
-                                    s.Write(b, 0, (int)(length % 512));
+                                    s.Write(b, 0, (int)(length % blockSize));
                                 }
                                 s.Close();
                                 s.Dispose();
@@ -322,7 +288,7 @@ namespace JetPrinterImageMaker
                 {
                     // This also runs after the early returns above, so those paths close the
                     // streams twice and report 100 twice.
-                    d.Invoke(100);
+                    ProgressChanged.Invoke(100);
                     fs.Close();
                     fs.Dispose();
                     handle.Close();
@@ -342,8 +308,8 @@ namespace JetPrinterImageMaker
            Stream s = File.OpenRead(tempFileName);
             // Only whole sectors are compared. Every write to the copy is a full sector, so
             // nothing is left over.
-            long length=s.Length/512;
-            d.Invoke(0);
+            long length=s.Length/blockSize;
+            ProgressChanged.Invoke(0);
             handle = CreateFile("\\\\.\\" + driveLetter + ":", FileAccess.Read, FileShare.ReadWrite, IntPtr.Zero, FileMode.Open, FileAttributes.Normal, IntPtr.Zero);
             if (!handle.IsInvalid)
             {
@@ -372,11 +338,11 @@ namespace JetPrinterImageMaker
                                 s.Close();
                                 s.Dispose();
                                 File.Delete(tempFileName);
-                                d.Invoke(100);
+                                ProgressChanged.Invoke(100);
                                 return false;
                             }
                         }
-                        d.Invoke((int)prog);
+                        ProgressChanged.Invoke((int)prog);
                     }
                     fs.Close();
                     fs.Dispose();
@@ -385,7 +351,7 @@ namespace JetPrinterImageMaker
                     s.Close();
                     s.Dispose();
                     File.Delete(tempFileName);
-                    d.Invoke(100);
+                    ProgressChanged.Invoke(100);
                     return true;                    
                 }
                 catch
@@ -397,7 +363,7 @@ namespace JetPrinterImageMaker
                     s.Close();
                     s.Dispose();
                     File.Delete(tempFileName);
-                    d.Invoke(100);
+                    ProgressChanged.Invoke(100);
                     return false;
                 }
             }
@@ -406,7 +372,7 @@ namespace JetPrinterImageMaker
                 handle.Close();
                 s.Close();
                 File.Delete(tempFileName);
-                d.Invoke(100);
+                ProgressChanged.Invoke(100);
                 return false;
             }
         }
@@ -420,9 +386,9 @@ namespace JetPrinterImageMaker
                 fs = new FileStream(handle, FileAccess.Write);
                 byte[] b = new byte[blockSize];
                 fs.Seek(0, SeekOrigin.Begin);
-                for ( int i = 0; i < coder.Length; i++)
+                for ( int i = 0; i < signature.Length; i++)
                 {
-                    b[i] = (byte)coder[i];
+                    b[i] = (byte)signature[i];
                 }
                 fs.Write(b, 0, b.Length);
                 fs.Close();
@@ -456,19 +422,19 @@ namespace JetPrinterImageMaker
                 fs = new FileStream(handle, FileAccess.Write);
                 byte[] b = new byte[blockSize];
                 fs.Seek(0, SeekOrigin.Begin);
-                for (int i = 0; i < coder.Length; i++)
+                for (int i = 0; i < signature.Length; i++)
                 {
-                    b[i] = (byte)coder[i];
+                    b[i] = (byte)signature[i];
                 }
                 fs.Write(b, 0, b.Length);
                 s.Write(b, 0, b.Length);
 
-                d.Invoke((int)percentUnit);
+                ProgressChanged.Invoke((int)percentUnit);
                 //First Sector Wrote
 
                 b = new byte[blockSize * 2];
-                b[0] = (byte)254;
-                b[1] = (byte)1;
+                b[0] = 254;
+                b[1] = 1;
                 if ((fileParameters != null) && (fileParameters.Count > 0))
                 {
                     // The count is split into big-endian bytes. Only 72 entries fit in the
@@ -483,36 +449,36 @@ namespace JetPrinterImageMaker
                     noFiles = 0;
                 }
 
-                int BSize = 14;
+                int entrySize = 14;
                 // First sectors are worked out as running totals from sector 3, so files are
                 // stored back to back. For example, counts of 5 and 3 give first sectors 3 and 8.
                 int secCounter = 3;
                 for (int i = 0; i < noFiles; i++)
                 {
-                    b[BSize * i + 4] = (byte)(secCounter >> 8);
-                    b[BSize * i + 5] = (byte)(secCounter);
+                    b[entrySize * i + 4] = (byte)(secCounter >> 8);
+                    b[entrySize * i + 5] = (byte)(secCounter);
                     for (int j = 0; j < 10; j++)
                     {
                         if (j < fileParameters[i].fileName.Length)
                         {
                             // Names longer than 10 characters are cut off; shorter ones are padded
                             // with spaces. Each char is narrowed to one byte.
-                            b[(BSize * i) + 6 + j] = (byte)fileParameters[i].fileName[j];
+                            b[(entrySize * i) + 6 + j] = (byte)fileParameters[i].fileName[j];
                         }
                         else
                         {
-                            b[(BSize * i) + 6 + j] = (byte)' ';
+                            b[(entrySize * i) + 6 + j] = (byte)' ';
                         }
                     }
 
-                    b[BSize * i + 16] = (byte)(fileParameters[i].fileNoSectors >> 8);
-                    b[BSize * i + 17] = (byte)(fileParameters[i].fileNoSectors);
+                    b[entrySize * i + 16] = (byte)(fileParameters[i].fileNoSectors >> 8);
+                    b[entrySize * i + 17] = (byte)(fileParameters[i].fileNoSectors);
 
                     secCounter += fileParameters[i].fileNoSectors;
                 }
                 fs.Write(b, 0, b.Length);
                 s.Write(b, 0, b.Length);
-                d.Invoke((int)(percentUnit*3));
+                ProgressChanged.Invoke((int)(percentUnit*3));
 
                 int progCounter = 3;secCounter = 3;
                 for (int i = 0; i < noFiles; i++)
@@ -571,18 +537,18 @@ namespace JetPrinterImageMaker
                     
                     fs.Write(b, 0, b.Length);
                     s.Write(b, 0, b.Length);
-                    progCounter++; d.Invoke((int)(percentUnit * progCounter));
+                    progCounter++; ProgressChanged.Invoke((int)(percentUnit * progCounter));
                     b = (byte[])fileParameters[i].Image.Clone();
                     List<byte> buff = new List<byte>(b);
                     // The image is padded with zeros to whole sectors. For example, 1300 bytes
                     // become 3 sectors of 1536 bytes.
-                    int ii = (int)Math.Ceiling(b.Length / 512.0);
-                    for (int j1 = b.Length ; j1 < ii * blockSize; j1++)
-                        buff.Add((byte)(0));
-                    fs.Write(buff.ToArray(), 0, ii * blockSize);
-                    s.Write(buff.ToArray(), 0, ii * blockSize);
-                    progCounter += ii;
-                    d.Invoke((int)(percentUnit * progCounter));
+                    int imageSectors = (int)Math.Ceiling(b.Length / (double)blockSize);
+                    for (int j1 = b.Length ; j1 < imageSectors * blockSize; j1++)
+                        buff.Add(0);
+                    fs.Write(buff.ToArray(), 0, imageSectors * blockSize);
+                    s.Write(buff.ToArray(), 0, imageSectors * blockSize);
+                    progCounter += imageSectors;
+                    ProgressChanged.Invoke((int)(percentUnit * progCounter));
                     secCounter += fileParameters[i].fileNoSectors;
                 }
                 // Extra blobs are written after every image, in the same order ReadDataFromMMc
@@ -627,7 +593,7 @@ namespace JetPrinterImageMaker
                 handle.Dispose();
                 s.Close();
                 s.Dispose();
-                d.Invoke(100);
+                ProgressChanged.Invoke(100);
             }
             else
             {
@@ -757,7 +723,7 @@ namespace JetPrinterImageMaker
             }
 
             // A null Image throws here, before the file is added.
-            file.fileNoSectors = (int)Math.Ceiling(file.Image.Length / 512.0) + 1;
+            file.fileNoSectors = (int)Math.Ceiling(file.Image.Length / (double)blockSize) + 1;
             fileParameters.Add(file);
         }
 
@@ -765,7 +731,7 @@ namespace JetPrinterImageMaker
         {
             if ((fileParameters != null) && (fileParameters.Count > 0))
             {
-                file.fileNoSectors = (int)Math.Ceiling(file.Image.Length / 512.0) + 1;
+                file.fileNoSectors = (int)Math.Ceiling(file.Image.Length / (double)blockSize) + 1;
                 fileParameters[index] = file;
             }
             else
