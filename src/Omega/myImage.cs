@@ -10,7 +10,7 @@ namespace Omega
     {
         static public int NumberOfBlackPixels(Bitmap image)
         {
-            int WhitePixels = 0;
+            int whitePixels = 0;
             int width = image.Width;
             int height = image.Height;
 
@@ -34,21 +34,21 @@ namespace Omega
                 {
                     // The row address uses Stride and not width times depth, because each row can
                     // carry padding bytes at its end.
-                    byte* row = (byte*)((long)scan0 + (i * byteCount));
-                    for (int j = 0; j < (width) * depth; j += depth)
+                    byte* row = scan0 + i * byteCount;
+                    for (int j = 0; j < width * depth; j += depth)
                     {
                         // White means the first three bytes of the pixel are all over 127. Every
                         // other pixel, including one with a low alpha, counts as dark.
                         if (*(row + j) > 127 && *(row + j + 1) > 127 && *(row + j + 2) > 127)
                         {
-                            WhitePixels += 1;
+                            whitePixels += 1;
                         }
                     }
                 }
             }
             image.UnlockBits(data);
             // The dark count is worked out as the total pixel count minus the white count.
-            return (image.Width * image.Height) - WhitePixels;
+            return (image.Width * image.Height) - whitePixels;
         }
 
 
@@ -84,7 +84,7 @@ namespace Omega
 
                 for (int i = 0; i < resultData.Height; i++)
                 {
-                    byte* row = (byte*)((long)scan0 + (i * byteCount));
+                    byte* row = scan0 + i * byteCount;
                     // Each grey value is written to all three channels, so the 24bpp result is
                     // pure black or white.
                     for (int j = 0; j < result.Width * 3; j += 3)
@@ -114,10 +114,10 @@ namespace Omega
 
                 for (int i = 0; i < data.Height; i++)
                 {
-                    byte* row = (byte*)((long)scan0 + (i * byteCount));
+                    byte* row = scan0 + i * byteCount;
                     if (depth != 0)
                     {
-                        for (int j = 0; j < (width) * depth; j += depth)
+                        for (int j = 0; j < width * depth; j += depth)
                         {
                             // For four-byte pixels, any pixel whose fourth byte is not 255 becomes
                             // white, whatever its colour.
@@ -263,7 +263,7 @@ namespace Omega
         {
             List<byte> bytes = new List<byte>();
             byte[] temp = new byte[bmp.Height * bmp.Width];
-            BitmapData data = bmp.LockBits(new System.Drawing.Rectangle(0, 0, bmp.Width, bmp.Height), System.Drawing.Imaging.ImageLockMode.ReadOnly, bmp.PixelFormat);
+            BitmapData data = bmp.LockBits(new Rectangle(0, 0, bmp.Width, bmp.Height), ImageLockMode.ReadOnly, bmp.PixelFormat);
             int depth = Image.GetPixelFormatSize(bmp.PixelFormat) / 8;
             int byteCount = data.Stride;
             unsafe
@@ -272,8 +272,8 @@ namespace Omega
 
                 for (int i = 0; i < data.Height; i++)
                 {
-                    byte* row = (byte*)((long)scan0 + (i * byteCount));
-                    for (int j = 0; j < (bmp.Width) * depth; j += depth)
+                    byte* row = scan0 + i * byteCount;
+                    for (int j = 0; j < bmp.Width * depth; j += depth)
                     {
                         // Only the first byte of each pixel is read, so any pixel whose first byte
                         // is zero counts as black. This matches the pure black or white output of
@@ -316,16 +316,13 @@ namespace Omega
             {
                 bytes.Add(output.Value);
             }
-            byte[] result = bytes.ToArray();
-            return result;
+            return bytes.ToArray();
         }
 
         static public Bitmap ArrayToImage(byte[] data, int width, int height)
         {
             int x, y;
-            int count = 0;
-
-            count = (int)Math.Ceiling((height * width) / 8d);
+            int count = (int)Math.Ceiling((height * width) / 8d);
 
             Bitmap result = new Bitmap(width, height, PixelFormat.Format24bppRgb);
 
@@ -348,7 +345,7 @@ namespace Omega
                         // column 2.
                         y = (i * 8 + j) % height;
                         x = ((i * 8 + j) / height) * depth;
-                        byte* row = (byte*)((long)scan0 + (y * byteCount));
+                        byte* row = scan0 + y * byteCount;
                         // The final byte can hold up to seven padding bits past width*height; this
                         // check drops them, because their column index would run past the last
                         // column.
@@ -357,15 +354,15 @@ namespace Omega
                             TBitOperator bit = new TBitOperator(data[i]);
                             if (bit[j])
                             {
-                                *(row + (x + 0)) = 0;
+                                *(row + x) = 0;
                                 *(row + (x + 1)) = 0;
                                 *(row + (x + 2)) = 0;
                             }
                             else
                             {
-                                *(row + (x + 0)) = (byte)255;
-                                *(row + (x + 1)) = (byte)255;
-                                *(row + (x + 2)) = (byte)255;
+                                *(row + x) = 255;
+                                *(row + (x + 1)) = 255;
+                                *(row + (x + 2)) = 255;
                             }
                         }
                     }
