@@ -31,7 +31,7 @@ namespace ImageMaker
             g = this.pnlMain.CreateGraphics();
             Rectangle rect = new Rectangle(this.pnControls.Left, this.pnControls.Top, this.pnControls.Width, this.pnControls.Height);
             Rectangle outerRect = new Rectangle(new Point(rect.X - 3, rect.Y - 3), new Size(rect.Width + 7, rect.Height + 7));
-            Rectangle innerRect = new Rectangle(new Point(rect.X + rect.Width, rect.Y + rect.Height / 2 - 3), new Size(7, 7));
+            Rectangle innerRect = new Rectangle(new Point(rect.X + rect.Width, rect.Y + rect.Height / 2 - 3), new Size(DRAG_HANDLE_SIZE, DRAG_HANDLE_SIZE));
             ControlPaint.DrawBorder(g, outerRect, Color.Gray, ButtonBorderStyle.Dotted);
             ControlPaint.DrawGrabHandle(g, innerRect, true, true);
             g.Dispose();
@@ -74,56 +74,56 @@ namespace ImageMaker
                         // Corner handles are 7x7 boxes just outside the region; edge handles are 7
                         // px deep and reach 3 px either side of the edge midpoint. The first
                         // matching branch sets direction and cursor and returns.
-                        if ((thisPoint.X >= rect.X - 7 && thisPoint.X <= rect.X) && (thisPoint.Y >= rect.Y - 7 && thisPoint.Y <= rect.Y))
+                        if ((thisPoint.X >= rect.X - DRAG_HANDLE_SIZE && thisPoint.X <= rect.X) && (thisPoint.Y >= rect.Y - DRAG_HANDLE_SIZE && thisPoint.Y <= rect.Y))
                         {
                             this.direction = Direction.NW;
                             this.pnControls.Cursor = Cursors.SizeNWSE;
                             return;
                         }
-                        else if ((thisPoint.X >= rect.X + rect.Width && thisPoint.X <= rect.X + rect.Width + 7) &&
-                            (thisPoint.Y >= rect.Y + rect.Height && thisPoint.Y <= rect.Y + rect.Height + 7))
+                        else if ((thisPoint.X >= rect.X + rect.Width && thisPoint.X <= rect.X + rect.Width + DRAG_HANDLE_SIZE) &&
+                            (thisPoint.Y >= rect.Y + rect.Height && thisPoint.Y <= rect.Y + rect.Height + DRAG_HANDLE_SIZE))
                         {
                             this.direction = Direction.SE;
                             this.pnControls.Cursor = Cursors.SizeNWSE;
                             return;
                         }
                         else if ((thisPoint.X >= rect.X + rect.Width / 2 - 3 && thisPoint.X <= rect.X + rect.Width / 2 + 3) &&
-                            (thisPoint.Y >= rect.Y - 7 && thisPoint.Y <= rect.Y))
+                            (thisPoint.Y >= rect.Y - DRAG_HANDLE_SIZE && thisPoint.Y <= rect.Y))
                         {
                             this.direction = Direction.N;
                             this.pnControls.Cursor = Cursors.SizeNS;
                             return;
                         }
                         else if ((thisPoint.X >= rect.X + rect.Width / 2 - 3 && thisPoint.X <= rect.X + rect.Width / 2 + 3) &&
-                            (thisPoint.Y >= rect.Y + rect.Height && thisPoint.Y <= rect.Y + rect.Height + 7))
+                            (thisPoint.Y >= rect.Y + rect.Height && thisPoint.Y <= rect.Y + rect.Height + DRAG_HANDLE_SIZE))
                         {
                             this.direction = Direction.S;
                             this.pnControls.Cursor = Cursors.SizeNS;
                             return;
                         }
-                        else if ((thisPoint.X >= rect.X - 7 && thisPoint.X <= rect.X) &&
+                        else if ((thisPoint.X >= rect.X - DRAG_HANDLE_SIZE && thisPoint.X <= rect.X) &&
                             (thisPoint.Y >= rect.Y + rect.Height / 2 - 3 && thisPoint.Y <= rect.Y + rect.Height / 2 + 3))
                         {
                             this.direction = Direction.W;
                             this.pnControls.Cursor = Cursors.SizeWE;
                             return;
                         }
-                        else if ((thisPoint.X >= rect.X + rect.Width && thisPoint.X <= rect.X + rect.Width + 7) &&
+                        else if ((thisPoint.X >= rect.X + rect.Width && thisPoint.X <= rect.X + rect.Width + DRAG_HANDLE_SIZE) &&
                             (thisPoint.Y >= rect.Y + rect.Height / 2 - 3 && thisPoint.Y <= rect.Y + rect.Height / 2 + 3))
                         {
                             this.direction = Direction.E;
                             this.pnControls.Cursor = Cursors.SizeWE;
                             return;
                         }
-                        else if ((thisPoint.X >= rect.X + rect.Width && thisPoint.X <= rect.X + rect.Width + 7) &&
-                            (thisPoint.Y >= rect.Y - 7 && thisPoint.Y <= rect.Y))
+                        else if ((thisPoint.X >= rect.X + rect.Width && thisPoint.X <= rect.X + rect.Width + DRAG_HANDLE_SIZE) &&
+                            (thisPoint.Y >= rect.Y - DRAG_HANDLE_SIZE && thisPoint.Y <= rect.Y))
                         {
                             this.direction = Direction.NE;
                             this.pnControls.Cursor = Cursors.SizeNESW;
                             return;
                         }
-                        else if ((thisPoint.X >= rect.X - 7 && thisPoint.X <= rect.X + 7) &&
-                            (thisPoint.Y >= rect.Y + rect.Height - 7 && thisPoint.Y <= rect.Y + rect.Height + 7))
+                        else if ((thisPoint.X >= rect.X - DRAG_HANDLE_SIZE && thisPoint.X <= rect.X + DRAG_HANDLE_SIZE) &&
+                            (thisPoint.Y >= rect.Y + rect.Height - DRAG_HANDLE_SIZE && thisPoint.Y <= rect.Y + rect.Height + DRAG_HANDLE_SIZE))
                         {
                             this.direction = Direction.SW;
                             this.pnControls.Cursor = Cursors.SizeNESW;
@@ -140,13 +140,13 @@ namespace ImageMaker
                         // their region.
                         rect = this.objectList[this.SelectedControlIndex].Region;
                         thisPoint = this.pnControls.PointToClient(Control.MousePosition);
-                        if ((thisPoint.X >= rect.X - 7 && thisPoint.X <= rect.X) && (thisPoint.Y >= rect.Y - 7 && thisPoint.Y <= rect.Y))
+                        if ((thisPoint.X >= rect.X - DRAG_HANDLE_SIZE && thisPoint.X <= rect.X) && (thisPoint.Y >= rect.Y - DRAG_HANDLE_SIZE && thisPoint.Y <= rect.Y))
                         {
                             this.direction = Direction.NW;
                             this.pnControls.Cursor = Cursors.SizeNWSE;
                         }
-                        else if ((thisPoint.X >= rect.X + rect.Width && thisPoint.X <= rect.X + rect.Width + 7) &&
-                            (thisPoint.Y >= rect.Y + rect.Height && thisPoint.Y <= rect.Y + rect.Height + 7))
+                        else if ((thisPoint.X >= rect.X + rect.Width && thisPoint.X <= rect.X + rect.Width + DRAG_HANDLE_SIZE) &&
+                            (thisPoint.Y >= rect.Y + rect.Height && thisPoint.Y <= rect.Y + rect.Height + DRAG_HANDLE_SIZE))
                         {
                             this.direction = Direction.SE;
                             this.pnControls.Cursor = Cursors.SizeNWSE;
@@ -167,7 +167,7 @@ namespace ImageMaker
             // DrawMainFrameBorder draws on pnlMain.
             rect = new Rectangle(this.pnControls.Left, this.pnControls.Top, this.pnControls.Width, this.pnControls.Height);
             thisPoint = this.pnlMain.PointToClient(Control.MousePosition);
-            if ((thisPoint.X >= rect.X + rect.Width && thisPoint.X <= rect.X + rect.Width + 7) &&
+            if ((thisPoint.X >= rect.X + rect.Width && thisPoint.X <= rect.X + rect.Width + DRAG_HANDLE_SIZE) &&
                     (thisPoint.Y >= rect.Y + rect.Height / 2 - 3 && thisPoint.Y <= rect.Y + rect.Height / 2 + 3))
             {
                 this.direction = Direction.E;
@@ -261,7 +261,7 @@ namespace ImageMaker
             // width plus 1.
             if (rectangle.Width > this.imageWidth)
             {
-                this.spinImageWidth.Value = (decimal)(thisObject.Region.Width + 1);
+                this.spinImageWidth.Value = thisObject.Region.Width + 1;
             }
 
             this.makeSpinMax(this.spinProdDateX, this.spinProdDateY, index);
@@ -305,7 +305,7 @@ namespace ImageMaker
             Rectangle rectangle = thisObject.Region;
             if (rectangle.Width > this.imageWidth)
             {
-                this.spinImageWidth.Value = (decimal)(thisObject.Region.Width + 1);
+                this.spinImageWidth.Value = thisObject.Region.Width + 1;
             }
 
             this.makeSpinMax(this.spinExpDateX, this.spinExpDateY, index);
@@ -357,7 +357,7 @@ namespace ImageMaker
             Rectangle rectangle = thisObject.Region;
             if (rectangle.Width > this.imageWidth)
             {
-                this.spinImageWidth.Value = (decimal)(thisObject.Region.Width + 1);
+                this.spinImageWidth.Value = thisObject.Region.Width + 1;
             }
 
             this.makeSpinMax(this.spinSerialX, this.spinSerialY, index);
@@ -401,7 +401,7 @@ namespace ImageMaker
             Rectangle rectangle = thisObject.Region;
             if (rectangle.Width > this.imageWidth)
             {
-                this.spinImageWidth.Value = (decimal)(thisObject.Region.Width + 1);
+                this.spinImageWidth.Value = thisObject.Region.Width + 1;
             }
 
             this.makeSpinMax(this.spinShiftX, this.spinShiftY, index);
@@ -453,7 +453,7 @@ namespace ImageMaker
             Rectangle rectangle = thisObject.Region;
             if (rectangle.Width > this.imageWidth)
             {
-                this.spinImageWidth.Value = (decimal)(thisObject.Region.Width + 1);
+                this.spinImageWidth.Value = thisObject.Region.Width + 1;
             }
 
             this.makeSpinMax(this.spinPriceX, this.spinPriceY, index);
@@ -646,7 +646,7 @@ namespace ImageMaker
                         }
                         break;
                     case ObjectsEnm.Line:
-                        g.DrawLine(new Pen(Color.Black, (float)this.objectList[i].LineWidth), this.objectList[i].StartPoint, this.objectList[i].EndPoint);
+                        g.DrawLine(new Pen(Color.Black, this.objectList[i].LineWidth), this.objectList[i].StartPoint, this.objectList[i].EndPoint);
                         break;
                     case ObjectsEnm.Image:
                         g.DrawImage(this.objectList[i].Image, this.objectList[i].Region);
@@ -777,7 +777,7 @@ namespace ImageMaker
                         }
                         // With a selection, the hit test widens by 14 px to cover the 7 px resize
                         // handles outside the region.
-                        index = checkMouseHint(e.X, e.Y, 7 * 2);
+                        index = checkMouseHint(e.X, e.Y, DRAG_HANDLE_SIZE * 2);
                         if (index == this.SelectedControlIndex)
                         {
                             // A second test with offset 0 separates the body (move cursor) from
@@ -809,21 +809,18 @@ namespace ImageMaker
                 case MouseActionStatesEnm.DrawLine:
                         if (e.Button == System.Windows.Forms.MouseButtons.Left)
                         {
-                            Graphics g = pnControls.CreateGraphics();
                             // Reversible lines are XOR-drawn, so repeating the previous line
                             // erases it before the new one is drawn. Both calls need screen
                             // coordinates.
                             ControlPaint.DrawReversibleLine(this.pnControls.PointToScreen(this._startPoint), this.pnControls.PointToScreen(this._endPoint), Color.Black);
                             _endPoint = e.Location;
                             ControlPaint.DrawReversibleLine(this.pnControls.PointToScreen(this._startPoint), this.pnControls.PointToScreen(this._endPoint), Color.Black);
-                            g.Dispose();
                         }
                     break;
                 case MouseActionStatesEnm.DrawText:
                 case MouseActionStatesEnm.DrawImage:
                         if (e.Button == System.Windows.Forms.MouseButtons.Left)
                         {
-                            Graphics g = pnControls.CreateGraphics();
                             Size s = new Size();
                             s.Width = _endPoint.X - _startPoint.X;
                             s.Height = _endPoint.Y - _startPoint.Y;
@@ -834,7 +831,6 @@ namespace ImageMaker
                             s.Width = _endPoint.X - _startPoint.X;
                             s.Height = _endPoint.Y - _startPoint.Y;
                             ControlPaint.DrawReversibleFrame(new Rectangle(pnControls.PointToScreen(_startPoint), s), Color.Black, FrameStyle.Dashed);
-                            g.Dispose();
                         }
                     break;
             }
@@ -855,7 +851,7 @@ namespace ImageMaker
                         {
                             // While an object is selected, the search widens by 14 px so that a
                             // press on one of its handles keeps it selected.
-                            this.SelectedControlIndex = checkMouseHint(e.X, e.Y, (int)(7 * 2));
+                            this.SelectedControlIndex = checkMouseHint(e.X, e.Y, DRAG_HANDLE_SIZE * 2);
                         }
                         if (this.SelectedControlIndex != -1)
                         {

@@ -54,7 +54,7 @@ namespace ImageMaker
             if (!flgSpinEventEnable) { return; }
             // The handler is shared by all position spins and assumes the sender is a
             // RadSpinElement, because any other sender makes the cast throw.
-            RadSpinElement ob = (RadSpinElement)sender; ;
+            RadSpinElement ob = (RadSpinElement)sender;
             if (this.SelectedControlIndex > -1)
             {
                 Objects obj;
@@ -254,10 +254,10 @@ namespace ImageMaker
                             // the value back into the list, repaint and recompute the cost, and a
                             // Text start spin would also move the end point.
                             flgSpinEventEnable = false;
-                            spinLineStartX.Value = (decimal)this.objectList[value].StartPoint.X;
-                            spinLineStartY.Value = (decimal)this.objectList[value].StartPoint.Y;
-                            spinLineEndX.Value = (decimal)this.objectList[value].EndPoint.X;
-                            spinLineEndY.Value = (decimal)this.objectList[value].EndPoint.Y;
+                            spinLineStartX.Value = this.objectList[value].StartPoint.X;
+                            spinLineStartY.Value = this.objectList[value].StartPoint.Y;
+                            spinLineEndX.Value = this.objectList[value].EndPoint.X;
+                            spinLineEndY.Value = this.objectList[value].EndPoint.Y;
                             flgSpinEventEnable = true;
 
                             contextualTabGroupBarcode.Visibility = Telerik.WinControls.ElementVisibility.Hidden;
@@ -278,10 +278,10 @@ namespace ImageMaker
                         // visibility itself.
                         case ObjectsEnm.Text:
                             flgSpinEventEnable = false;
-                            spinTextStartX.Value = (decimal)this.objectList[value].StartPoint.X;
-                            spinTextStartY.Value = (decimal)this.objectList[value].StartPoint.Y;
-                            spinTextWidth.Value = (decimal)this.objectList[value].Region.Width;
-                            spinTextHeight.Value = (decimal)this.objectList[value].Region.Height;
+                            spinTextStartX.Value = this.objectList[value].StartPoint.X;
+                            spinTextStartY.Value = this.objectList[value].StartPoint.Y;
+                            spinTextWidth.Value = this.objectList[value].Region.Width;
+                            spinTextHeight.Value = this.objectList[value].Region.Height;
                             radTextBoxElement.Text = this.objectList[value].Text;
                             radDropDownListFont.Text = this.objectList[value].Font.FontFamily.Name;
                             radDropDownListFontSize.Text = this.objectList[value].Font.Size.ToString();
@@ -322,8 +322,8 @@ namespace ImageMaker
 
                         case ObjectsEnm.ProdDate:
                             flgSpinEventEnable = false;
-                            spinProdDateX.Value = (decimal)this.objectList[value].StartPoint.X;
-                            spinProdDateY.Value = (decimal)this.objectList[value].StartPoint.Y;
+                            spinProdDateX.Value = this.objectList[value].StartPoint.X;
+                            spinProdDateY.Value = this.objectList[value].StartPoint.Y;
                             flgSpinEventEnable = true;
 
                             contextualTabGroupBarcode.Visibility = Telerik.WinControls.ElementVisibility.Hidden;
@@ -344,8 +344,8 @@ namespace ImageMaker
 
                         case ObjectsEnm.ExpDate:
                             flgSpinEventEnable = false;
-                            spinExpDateX.Value = (decimal)this.objectList[value].StartPoint.X;
-                            spinExpDateY.Value = (decimal)this.objectList[value].StartPoint.Y;
+                            spinExpDateX.Value = this.objectList[value].StartPoint.X;
+                            spinExpDateY.Value = this.objectList[value].StartPoint.Y;
                             flgSpinEventEnable = true;
 
                             contextualTabGroupBarcode.Visibility = Telerik.WinControls.ElementVisibility.Hidden;
@@ -364,8 +364,8 @@ namespace ImageMaker
 
                         case ObjectsEnm.Serial:
                             flgSpinEventEnable = false;
-                            spinSerialX.Value = (decimal)this.objectList[value].StartPoint.X;
-                            spinSerialY.Value = (decimal)this.objectList[value].StartPoint.Y;
+                            spinSerialX.Value = this.objectList[value].StartPoint.X;
+                            spinSerialY.Value = this.objectList[value].StartPoint.Y;
                             flgSpinEventEnable = true;
 
                             contextualTabGroupBarcode.Visibility = Telerik.WinControls.ElementVisibility.Hidden;
@@ -384,8 +384,8 @@ namespace ImageMaker
 
                         case ObjectsEnm.Shift:
                             flgSpinEventEnable = false;
-                            spinShiftX.Value = (decimal)this.objectList[value].StartPoint.X;
-                            spinShiftY.Value = (decimal)this.objectList[value].StartPoint.Y;
+                            spinShiftX.Value = this.objectList[value].StartPoint.X;
+                            spinShiftY.Value = this.objectList[value].StartPoint.Y;
                             flgSpinEventEnable = true;
 
                             contextualTabGroupBarcode.Visibility = Telerik.WinControls.ElementVisibility.Hidden;
@@ -404,8 +404,8 @@ namespace ImageMaker
 
                         case ObjectsEnm.Price:
                             flgSpinEventEnable = false;
-                            spinPriceX.Value = (decimal)this.objectList[value].StartPoint.X;
-                            spinPriceY.Value = (decimal)this.objectList[value].StartPoint.Y;
+                            spinPriceX.Value = this.objectList[value].StartPoint.X;
+                            spinPriceY.Value = this.objectList[value].StartPoint.Y;
                             flgSpinEventEnable = true;
 
                             contextualTabGroupBarcode.Visibility = Telerik.WinControls.ElementVisibility.Hidden;
