@@ -636,27 +636,27 @@ namespace ImageMaker
                 {
                     fileParametersStruct t = myMMCAccess.ReadFile(i);
                     Image image0;
-                    if (t.ProdDateIsPrinted == true)
+                    if (t.ProdDateIsPrinted)
                         image0 = imageList1.Images[1];
                     else
                         image0 = imageList1.Images[2];
                     Image image1;
-                    if (t.ExpDateIsPrinted == true)
+                    if (t.ExpDateIsPrinted)
                         image1 = imageList1.Images[1];
                     else
                         image1 = imageList1.Images[2];
                     Image image2;
-                    if (t.ShiftIsPrinted == true)
+                    if (t.ShiftIsPrinted)
                         image2 = imageList1.Images[1];
                     else
                         image2 = imageList1.Images[2];
                     Image image3;
-                    if (t.SerialIsPrinted == true)
+                    if (t.SerialIsPrinted)
                         image3 = imageList1.Images[1];
                     else
                         image3 = imageList1.Images[2];
                     Image image4;
-                    if (t.PriceIsPrinted == true)
+                    if (t.PriceIsPrinted)
                         image4 = imageList1.Images[1];
                     else
                         image4 = imageList1.Images[2];
@@ -698,27 +698,27 @@ namespace ImageMaker
                 {
                     fileParametersStruct t = frm.currentFileParameters;
                     Image image0;
-                    if (t.ProdDateIsPrinted == true)
+                    if (t.ProdDateIsPrinted)
                         image0 = imageList1.Images[1];
                     else
                         image0 = imageList1.Images[2];
                     Image image1;
-                    if (t.ExpDateIsPrinted == true)
+                    if (t.ExpDateIsPrinted)
                         image1 = imageList1.Images[1];
                     else
                         image1 = imageList1.Images[2];
                     Image image2;
-                    if (t.ShiftIsPrinted == true)
+                    if (t.ShiftIsPrinted)
                         image2 = imageList1.Images[1];
                     else
                         image2 = imageList1.Images[2];
                     Image image3;
-                    if (t.SerialIsPrinted == true)
+                    if (t.SerialIsPrinted)
                         image3 = imageList1.Images[1];
                     else
                         image3 = imageList1.Images[2];
                     Image image4;
-                    if (t.PriceIsPrinted == true)
+                    if (t.PriceIsPrinted)
                         image4 = imageList1.Images[1];
                     else
                         image4 = imageList1.Images[2];
@@ -768,35 +768,35 @@ namespace ImageMaker
                             frm.currentFileParameters.fileName;
                         radGridView1.Rows[index].Cells[2].Value =
                             frm.currentFileParameters.ImageWidth.ToString();
-                        if (frm.currentFileParameters.ProdDateIsPrinted == true)
+                        if (frm.currentFileParameters.ProdDateIsPrinted)
                             radGridView1.Rows[index].Cells[3].Value =
                                 imageList1.Images[1];
                         else
                             radGridView1.Rows[index].Cells[3].Value =
                                 imageList1.Images[2];
 
-                        if (frm.currentFileParameters.ExpDateIsPrinted == true)
+                        if (frm.currentFileParameters.ExpDateIsPrinted)
                             radGridView1.Rows[index].Cells[4].Value =
                                 imageList1.Images[1];
                         else
                             radGridView1.Rows[index].Cells[4].Value =
                                 imageList1.Images[2];
 
-                        if (frm.currentFileParameters.ShiftIsPrinted == true)
+                        if (frm.currentFileParameters.ShiftIsPrinted)
                             radGridView1.Rows[index].Cells[5].Value =
                                 imageList1.Images[1];
                         else
                             radGridView1.Rows[index].Cells[5].Value =
                                 imageList1.Images[2];
 
-                        if (frm.currentFileParameters.SerialIsPrinted == true)
+                        if (frm.currentFileParameters.SerialIsPrinted)
                             radGridView1.Rows[index].Cells[6].Value =
                                 imageList1.Images[1];
                         else
                             radGridView1.Rows[index].Cells[6].Value =
                                 imageList1.Images[2];
 
-                        if (frm.currentFileParameters.PriceIsPrinted == true)
+                        if (frm.currentFileParameters.PriceIsPrinted)
                             radGridView1.Rows[index].Cells[7].Value =
                                 imageList1.Images[1];
                         else
@@ -935,12 +935,12 @@ namespace ImageMaker
                 try
                 {
                     BinaryFormatter bf = new BinaryFormatter();
-                    int n = (int)bf.Deserialize(stream);
+                    bf.Deserialize(stream);
 
                     Bitmap image = (Bitmap)bf.Deserialize(stream);
                     if (pictureBox1.Image != null)
                         pictureBox1.Image.Dispose();
-                    pictureBox1.Image = (Image)image;
+                    pictureBox1.Image = image;
                     pictureBox1.Width = image.Width;
                 }
                 catch
@@ -1128,7 +1128,7 @@ namespace ImageMaker
                     counters = (int)mainBf.Deserialize(mainStream);
                     for (int i = 0; i < counters; ++i)
                     {
-                        string tempName = (string)mainBf.Deserialize(mainStream);
+                        mainBf.Deserialize(mainStream);
                     }
                     for (int counterNo = 0; counterNo < counters; counterNo++)
                     {
@@ -1156,27 +1156,27 @@ namespace ImageMaker
                         myMMCAccess.WriteFile(fps);
                         {
                             Image image0;
-                            if (fps.ProdDateIsPrinted == true)
+                            if (fps.ProdDateIsPrinted)
                                 image0 = imageList1.Images[1];
                             else
                                 image0 = imageList1.Images[2];
                             Image image1;
-                            if (fps.ExpDateIsPrinted == true)
+                            if (fps.ExpDateIsPrinted)
                                 image1 = imageList1.Images[1];
                             else
                                 image1 = imageList1.Images[2];
                             Image image2;
-                            if (fps.ShiftIsPrinted == true)
+                            if (fps.ShiftIsPrinted)
                                 image2 = imageList1.Images[1];
                             else
                                 image2 = imageList1.Images[2];
                             Image image3;
-                            if (fps.SerialIsPrinted == true)
+                            if (fps.SerialIsPrinted)
                                 image3 = imageList1.Images[1];
                             else
                                 image3 = imageList1.Images[2];
                             Image image4;
-                            if (fps.PriceIsPrinted == true)
+                            if (fps.PriceIsPrinted)
                                 image4 = imageList1.Images[1];
                             else
                                 image4 = imageList1.Images[2];
@@ -1196,7 +1196,7 @@ namespace ImageMaker
                     mainStream.Close();
                     mainStream.Dispose();
                     progressBarChangeValue(radGridView1.RowCount);
-                    RadMessageBox.Show((this),
+                    RadMessageBox.Show(this,
                         counters.ToString() + " فایل از رایانه بارگذاری شد ",
                         "",
                         MessageBoxButtons.OK,
