@@ -6,14 +6,11 @@ using System.Windows.Forms;
 using ZXing;
 using ZXing.Common;
 using ZXing.QrCode;
-using Telerik.WinControls.Data;
 using System.Reflection;
 using Telerik.WinControls;
 using System.Drawing.Text;
 using ImageMaker.Properties;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.Primitives;
-using Telerik.WinControls.RenderComponents;
 using Font = System.Drawing.Font;
 namespace ImageMaker
 {

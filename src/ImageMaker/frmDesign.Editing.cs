@@ -9,7 +9,6 @@ using ZXing;
 using ZXing.QrCode;
 using ZXing.Common;
 using System.Drawing.Drawing2D;
-using Telerik.WinControls.Primitives;
 using Telerik.WinControls;
 using Telerik.WinControls.UI.Data;
 

@@ -1,4 +1,3 @@
-using AlphaBlendTextBox;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -11,10 +10,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using Telerik.WinControls;
-using Telerik.WinControls.Data;
-using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Export;
 using ZXing;
 
 

@@ -6,8 +6,6 @@ using System.Drawing.Drawing2D;
 using ZXing;
 using ZXing.Common;
 using ZXing.Rendering;
-using Drawing = System.Drawing;
-using Gdi = System.Drawing;
 
 namespace ImageMaker
 {

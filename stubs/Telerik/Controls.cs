@@ -208,4 +208,3 @@ namespace ZBobb
     public class AlphaBlendTextBox : TextBox { }
 }
 
-namespace AlphaBlendTextBox { internal static class Placeholder { } }

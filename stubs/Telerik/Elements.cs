@@ -124,11 +124,6 @@ namespace Telerik.WinControls.UI.Data
     public delegate void PositionChangedEventHandler(object sender, PositionChangedEventArgs e);
 }
 
-namespace Telerik.WinControls.Data { internal static class Placeholder { } }
-namespace Telerik.WinControls.Primitives { internal static class Placeholder { } }
-namespace Telerik.WinControls.RenderComponents { internal static class Placeholder { } }
-namespace Telerik.WinControls.UI.Export { internal static class Placeholder { } }
-
 namespace Telerik.WinControls.Tests
 {
     /// <summary>A ring shape; it is only constructed by the designer code.</summary>
