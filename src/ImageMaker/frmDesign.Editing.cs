@@ -433,7 +433,7 @@ namespace ImageMaker
 
         #endregion
 
-        #region Line
+        #region Font Size
         /// <summary>
         /// This steps down to the largest listed size below the current one. It scans from the end,
         /// so the list must be in ascending order. Nothing changes at the smallest size, nor for
